@@ -1,0 +1,102 @@
+namespace _RekorderVomAmt_.Main
+{
+    #pragma warning disable 612, 618
+    public partial class RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl : global::VL.Core.VLObject, global::System.IDisposable
+    {
+        private sealed partial class LayerRenderer
+        {
+            /// <summary>
+            /// Builds the first state with one node each for global bounds, waveform display and
+            /// transform, each in its own sub-context, and the center at its default value.
+            /// </summary>
+            internal object CreateState()
+            {
+                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = __fallback___336.MakeCurrentIfNone())
+                {
+                    global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState __node;
+                    __node = new global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState(Application.__GetContext__(), global::VL.Core.VLObject.NewIdentity());
+                    __node.Center = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                    global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBounds;
+                    globalBounds = global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(Application.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "IKRXy33cDhaT8kslTy7cVC", 312033u));
+                    __node.GlobalBounds = globalBounds;
+                    global::_RekorderVomAmt_.Main.DisplayWav_TishnHdsvLRLNlyVIDyLFP wavDisplay;
+                    wavDisplay = global::_RekorderVomAmt_.Main.DisplayWav_TishnHdsvLRLNlyVIDyLFP.Create(Application.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "P0YYbGWQyZ0Lv2XAeNol2G", 312043u));
+                    __node.WavDisplay = wavDisplay;
+                    global::_VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b transform;
+                    transform = global::_VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b.Create(Application.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "Kfx1ShHd40wWT0mKcb8mzZ", 312051u));
+                    __node.Transform = transform;
+                    return __node;
+                }
+            }
+
+            /// <summary>
+            /// Takes the previous state and the layout element, and returns the new state together
+            /// with the positioned waveform layer.
+            /// </summary>
+            internal global::System.Tuple<object, global::VL.Skia.ILayer> UpdateLayer(object s_339, global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I Input_1_In_340)
+            {
+                global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState s;
+                global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBounds;
+                global::Stride.Core.Mathematics.RectangleF bounds = default;
+                bool boundsValid = default;
+                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = __fallback___336.MakeCurrentIfNone())
+                {
+                    s = global::VL.Core.CompilationHelper.Restore<global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState>(s_339, Application.__GetContext__());
+                    // Bounds and boundsValid are filled by this call; bounds starts as the default
+                    // rectangle, so size and position below come from whatever the layout wrote
+                    // into it.
+                    globalBounds = s.GlobalBounds.Update(Input_1_In_340, ref bounds, ref boundsValid);
+                    global::Stride.Core.Mathematics.Vector2 size;
+                    global::VL.Lib.Mathematics.RectangleNodes.Size(ref bounds, out size);
+                    global::_RekorderVomAmt_.Main.DisplayWav_TishnHdsvLRLNlyVIDyLFP wavDisplay;
+                    global::VL.Skia.ILayer wavLayer;
+                    // IsActive is passed twice, in two argument slots of the waveform node.
+                    wavDisplay = s.WavDisplay.Update(OutputPath, IsActive, Position, IsReady, Time_Written_333, IsActive, out wavLayer);
+                    global::Stride.Core.Mathematics.Vector2 topLeft = bounds.TopLeft;
+                    float rotation = 0f;
+                    global::_VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b transform;
+                    global::VL.Skia.ILayer result;
+                    // The waveform layer is scaled to the bounds size and moved to the top-left
+                    // corner with no rotation. For bounds at (10, 20) with size 300 by 100, the
+                    // layer is placed at (10, 20) and scaled by (300, 100).
+                    transform = s.Transform.Update(wavLayer, size, rotation, topLeft, out result);
+                    // Center is kept in the state only so that a changed position counts as a
+                    // change in the comparison below.
+                    global::Stride.Core.Mathematics.Vector2 center = bounds.Center;
+                    if (s.__GetContext__().IsImmutable)
+                    {
+                        global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState __s;
+                        // When the context is immutable, the previous state object is returned
+                        // unchanged only if every node is the same instance and the center is
+                        // equal; otherwise a copy is built so earlier holders of the old state
+                        // never see it change.
+                        if ((object)globalBounds == (object)s.GlobalBounds && (object)wavDisplay == (object)s.WavDisplay && (object)transform == (object)s.Transform && !(center != s.Center))
+                        {
+                            __s = s;
+                        }
+                        else
+                        {
+                            __s = new global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState(s);
+                            __s.GlobalBounds = globalBounds;
+                            __s.WavDisplay = wavDisplay;
+                            __s.Transform = transform;
+                            __s.Center = center;
+                        }
+                        s = __s;
+                    }
+                    else
+                    {
+                        // In a mutable context the state is updated in place, and the same object
+                        // is returned to the caller.
+                        s.GlobalBounds = globalBounds;
+                        s.WavDisplay = wavDisplay;
+                        s.Transform = transform;
+                        s.Center = center;
+                    }
+                    return global::System.Tuple.Create<object, global::VL.Skia.ILayer>(s, result);
+                }
+            }
+        }
+    }
+    #pragma warning restore 612, 618
+}
