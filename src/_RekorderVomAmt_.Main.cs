@@ -27,7 +27,7 @@ namespace Main
                 // conditionalValue is typed object, so its != is also a reference comparison; a
                 // boxed value equal to the stored one still differs. For Opacity, NaN != NaN is
                 // true, so a NaN opacity yields a new instance on every call.
-                if (folderPath != this.FolderPath || isRecording != this.IsRecording || opacity != this.Opacity || !object.ReferenceEquals(options, this.Options) || isEnabled != this.IsEnabled || outputPath != this.OutputPath || isPlaying != this.IsPlaying || imagePath != this.ImagePath || secondImagePath != this.SecondImagePath || !object.ReferenceEquals(radioGroup, this.RadioGroup) || !object.ReferenceEquals(mainCanvas, this.MainCanvas) || !object.ReferenceEquals(mainTransform, this.MainTransform) || !object.ReferenceEquals(appPath, this.AppPath) || !object.ReferenceEquals(folders, this.Folders) || !object.ReferenceEquals(loopLifetime, this.LoopLifetime) || !object.ReferenceEquals(pathGroups, this.PathGroups) || !object.ReferenceEquals(pathFlags, this.PathFlags) || !object.ReferenceEquals(secondAppPath, this.SecondAppPath) || !object.ReferenceEquals(primaryImage, this.PrimaryImage) || !object.ReferenceEquals(secondaryImage, this.SecondaryImage) || !object.ReferenceEquals(elementLoopLifetime, this.ElementLoopLifetime) || !object.ReferenceEquals(elements, this.Elements) || !object.ReferenceEquals(nodeNames, this.NodeNames) || !object.ReferenceEquals(nodeFlags, this.NodeFlags) || !object.ReferenceEquals(nodeIndices, this.NodeIndices) || !object.ReferenceEquals(columnStack, this.ColumnStack) || !object.ReferenceEquals(columnPanel, this.ColumnPanel) || !object.ReferenceEquals(columnCanvas, this.ColumnCanvas) || !object.ReferenceEquals(columnTransform, this.ColumnTransform) || !object.ReferenceEquals(modeToggle, this.ModeToggle) || !object.ReferenceEquals(recordToggle, this.RecordToggle) || !object.ReferenceEquals(modeEdge, this.ModeEdge) || !object.ReferenceEquals(mainBang, this.MainBang) || !object.ReferenceEquals(rowInputs, this.RowInputs) || !object.ReferenceEquals(rowStack, this.RowStack) || !object.ReferenceEquals(rowCanvas, this.RowCanvas) || !object.ReferenceEquals(rowTransform, this.RowTransform) || !object.ReferenceEquals(rowEdge, this.RowEdge) || !object.ReferenceEquals(rowFlop, this.RowFlop) || !object.ReferenceEquals(playerFiles, this.PlayerFiles) || !object.ReferenceEquals(player, this.Player) || !object.ReferenceEquals(recorderFiles, this.RecorderFiles) || !object.ReferenceEquals(input, this.Input) || !object.ReferenceEquals(recorder, this.Recorder) || !object.ReferenceEquals(layer, this.Layer) || !object.ReferenceEquals(layerCanvas, this.LayerCanvas) || !object.ReferenceEquals(titleText, this.TitleText) || !object.ReferenceEquals(titleLabel, this.TitleLabel) || !object.ReferenceEquals(subtitleText, this.SubtitleText) || !object.ReferenceEquals(subtitleLabel, this.SubtitleLabel) || !object.ReferenceEquals(mainGroup, this.MainGroup) || !object.ReferenceEquals(mainGroupInputs, this.MainGroupInputs) || !object.ReferenceEquals(groupTransform, this.GroupTransform) || !object.ReferenceEquals(shadowGroup, this.ShadowGroup) || !object.ReferenceEquals(shadowGroupInputs, this.ShadowGroupInputs) || !object.ReferenceEquals(shadowToggle, this.ShadowToggle) || conditionalValue != this.ConditionalValue || !object.ReferenceEquals(conditionCanvas, this.ConditionCanvas) || !object.ReferenceEquals(conditionTransform, this.ConditionTransform) || !object.ReferenceEquals(liveAudioDisplay, this.LiveAudioDisplay) || !object.ReferenceEquals(liveAudioTransform, this.LiveAudioTransform) || !object.ReferenceEquals(liveAudioGroup, this.LiveAudioGroup) || !object.ReferenceEquals(liveAudioGroupInputs, this.LiveAudioGroupInputs) || !object.ReferenceEquals(output, this.Output) || !object.ReferenceEquals(mainRenderer, this.MainRenderer) || !object.ReferenceEquals(windowStateCommand, this.WindowStateCommand) || !object.ReferenceEquals(windowModeCommand, this.WindowModeCommand) || !object.ReferenceEquals(windowState, this.WindowStateNode))
+                if (folderPath != this.CurrentPath || isRecording != this.IsRecording || opacity != this.Opacity || !object.ReferenceEquals(options, this.Entries) || isEnabled != this.IsEnabled || outputPath != this.OutputPath || isPlaying != this.IsTriggered || imagePath != this.RecordingFolder || secondImagePath != this.RecordingFile || !object.ReferenceEquals(radioGroup, this.RadioGroup) || !object.ReferenceEquals(mainCanvas, this.MainCanvas) || !object.ReferenceEquals(mainTransform, this.MainTransform) || !object.ReferenceEquals(appPath, this.AppPath) || !object.ReferenceEquals(folders, this.Folders) || !object.ReferenceEquals(loopLifetime, this.LoopLifetime) || !object.ReferenceEquals(pathGroups, this.PathGroups) || !object.ReferenceEquals(pathFlags, this.PathFlags) || !object.ReferenceEquals(secondAppPath, this.SecondAppPath) || !object.ReferenceEquals(primaryImage, this.PrimaryImage) || !object.ReferenceEquals(secondaryImage, this.SecondaryImage) || !object.ReferenceEquals(elementLoopLifetime, this.ItemLoopLifetime) || !object.ReferenceEquals(elements, this.ItemElements) || !object.ReferenceEquals(nodeNames, this.NodeNames) || !object.ReferenceEquals(nodeFlags, this.NodeFlags) || !object.ReferenceEquals(nodeIndices, this.NodeIndices) || !object.ReferenceEquals(columnStack, this.ColumnStack) || !object.ReferenceEquals(columnPanel, this.ColumnPanel) || !object.ReferenceEquals(columnCanvas, this.ColumnCanvas) || !object.ReferenceEquals(columnTransform, this.ColumnTransform) || !object.ReferenceEquals(modeToggle, this.ModeToggle) || !object.ReferenceEquals(recordToggle, this.RecordToggle) || !object.ReferenceEquals(modeEdge, this.ModeEdge) || !object.ReferenceEquals(mainBang, this.MainBang) || !object.ReferenceEquals(rowInputs, this.RowElements) || !object.ReferenceEquals(rowStack, this.RowStack) || !object.ReferenceEquals(rowCanvas, this.RowCanvas) || !object.ReferenceEquals(rowTransform, this.RowTransform) || !object.ReferenceEquals(rowEdge, this.RowEdge) || !object.ReferenceEquals(rowFlop, this.RowFlop) || !object.ReferenceEquals(playerFiles, this.PlayerPaths) || !object.ReferenceEquals(player, this.Player) || !object.ReferenceEquals(recorderFiles, this.RecorderPaths) || !object.ReferenceEquals(input, this.Input) || !object.ReferenceEquals(recorder, this.Recorder) || !object.ReferenceEquals(layer, this.Layer) || !object.ReferenceEquals(layerCanvas, this.LayerCanvas) || !object.ReferenceEquals(titleText, this.TitleText) || !object.ReferenceEquals(titleLabel, this.TitleLabel) || !object.ReferenceEquals(subtitleText, this.SubtitleText) || !object.ReferenceEquals(subtitleLabel, this.SubtitleLabel) || !object.ReferenceEquals(mainGroup, this.MainGroup) || !object.ReferenceEquals(mainGroupInputs, this.MainGroupLayers) || !object.ReferenceEquals(groupTransform, this.GroupTransform) || !object.ReferenceEquals(shadowGroup, this.ShadowGroup) || !object.ReferenceEquals(shadowGroupInputs, this.ShadowGroupLayers) || !object.ReferenceEquals(shadowToggle, this.ShadowToggle) || conditionalValue != this.ConditionalValue || !object.ReferenceEquals(conditionCanvas, this.ConditionCanvas) || !object.ReferenceEquals(conditionTransform, this.ConditionTransform) || !object.ReferenceEquals(liveAudioDisplay, this.LiveAudioDisplay) || !object.ReferenceEquals(liveAudioTransform, this.LiveAudioTransform) || !object.ReferenceEquals(liveAudioGroup, this.LiveAudioGroup) || !object.ReferenceEquals(liveAudioGroupInputs, this.LiveAudioLayers) || !object.ReferenceEquals(output, this.Output) || !object.ReferenceEquals(mainRenderer, this.MainRenderer) || !object.ReferenceEquals(windowStateCommand, this.WindowStateCommand) || !object.ReferenceEquals(windowModeCommand, this.WindowModeCommand) || !object.ReferenceEquals(windowState, this.WindowStateQuery))
                 {
                     // The copy is built from this and then has every listed field overwritten by
                     // the initializer. Any field that is not a parameter here keeps the value
@@ -38,15 +38,15 @@ namespace Main
                     {
                         // The parameter order and this initializer order follow the same sequence.
                         // Keeping them aligned makes a missing field easier to spot.
-                        FolderPath = folderPath,
+                        CurrentPath = folderPath,
                         IsRecording = isRecording,
                         Opacity = opacity,
-                        Options = options,
+                        Entries = options,
                         IsEnabled = isEnabled,
                         OutputPath = outputPath,
-                        IsPlaying = isPlaying,
-                        ImagePath = imagePath,
-                        SecondImagePath = secondImagePath,
+                        IsTriggered = isPlaying,
+                        RecordingFolder = imagePath,
+                        RecordingFile = secondImagePath,
                         RadioGroup = radioGroup,
                         MainCanvas = mainCanvas,
                         MainTransform = mainTransform,
@@ -58,8 +58,8 @@ namespace Main
                         SecondAppPath = secondAppPath,
                         PrimaryImage = primaryImage,
                         SecondaryImage = secondaryImage,
-                        ElementLoopLifetime = elementLoopLifetime,
-                        Elements = elements,
+                        ItemLoopLifetime = elementLoopLifetime,
+                        ItemElements = elements,
                         NodeNames = nodeNames,
                         NodeFlags = nodeFlags,
                         NodeIndices = nodeIndices,
@@ -71,15 +71,15 @@ namespace Main
                         RecordToggle = recordToggle,
                         ModeEdge = modeEdge,
                         MainBang = mainBang,
-                        RowInputs = rowInputs,
+                        RowElements = rowInputs,
                         RowStack = rowStack,
                         RowCanvas = rowCanvas,
                         RowTransform = rowTransform,
                         RowEdge = rowEdge,
                         RowFlop = rowFlop,
-                        PlayerFiles = playerFiles,
+                        PlayerPaths = playerFiles,
                         Player = player,
-                        RecorderFiles = recorderFiles,
+                        RecorderPaths = recorderFiles,
                         Input = input,
                         Recorder = recorder,
                         Layer = layer,
@@ -89,10 +89,10 @@ namespace Main
                         SubtitleText = subtitleText,
                         SubtitleLabel = subtitleLabel,
                         MainGroup = mainGroup,
-                        MainGroupInputs = mainGroupInputs,
+                        MainGroupLayers = mainGroupInputs,
                         GroupTransform = groupTransform,
                         ShadowGroup = shadowGroup,
-                        ShadowGroupInputs = shadowGroupInputs,
+                        ShadowGroupLayers = shadowGroupInputs,
                         ShadowToggle = shadowToggle,
                         ConditionalValue = conditionalValue,
                         ConditionCanvas = conditionCanvas,
@@ -100,12 +100,12 @@ namespace Main
                         LiveAudioDisplay = liveAudioDisplay,
                         LiveAudioTransform = liveAudioTransform,
                         LiveAudioGroup = liveAudioGroup,
-                        LiveAudioGroupInputs = liveAudioGroupInputs,
+                        LiveAudioLayers = liveAudioGroupInputs,
                         Output = output,
                         MainRenderer = mainRenderer,
                         WindowStateCommand = windowStateCommand,
                         WindowModeCommand = windowModeCommand,
-                        WindowStateNode = windowState
+                        WindowStateQuery = windowState
                     };
                 }
                 else
@@ -123,15 +123,15 @@ namespace Main
                 // Mutable path. Fields are assigned one by one with no change check, so identical
                 // inputs still rewrite every field. There is no rollback: if an assignment throws,
                 // the earlier fields already hold the new values.
-                FolderPath = folderPath;
+                CurrentPath = folderPath;
                 IsRecording = isRecording;
                 Opacity = opacity;
-                Options = options;
+                Entries = options;
                 IsEnabled = isEnabled;
                 OutputPath = outputPath;
-                IsPlaying = isPlaying;
-                ImagePath = imagePath;
-                SecondImagePath = secondImagePath;
+                IsTriggered = isPlaying;
+                RecordingFolder = imagePath;
+                RecordingFile = secondImagePath;
                 RadioGroup = radioGroup;
                 MainCanvas = mainCanvas;
                 MainTransform = mainTransform;
@@ -143,8 +143,8 @@ namespace Main
                 SecondAppPath = secondAppPath;
                 PrimaryImage = primaryImage;
                 SecondaryImage = secondaryImage;
-                ElementLoopLifetime = elementLoopLifetime;
-                Elements = elements;
+                ItemLoopLifetime = elementLoopLifetime;
+                ItemElements = elements;
                 NodeNames = nodeNames;
                 NodeFlags = nodeFlags;
                 NodeIndices = nodeIndices;
@@ -156,15 +156,15 @@ namespace Main
                 RecordToggle = recordToggle;
                 ModeEdge = modeEdge;
                 MainBang = mainBang;
-                RowInputs = rowInputs;
+                RowElements = rowInputs;
                 RowStack = rowStack;
                 RowCanvas = rowCanvas;
                 RowTransform = rowTransform;
                 RowEdge = rowEdge;
                 RowFlop = rowFlop;
-                PlayerFiles = playerFiles;
+                PlayerPaths = playerFiles;
                 Player = player;
-                RecorderFiles = recorderFiles;
+                RecorderPaths = recorderFiles;
                 Input = input;
                 Recorder = recorder;
                 Layer = layer;
@@ -174,10 +174,10 @@ namespace Main
                 SubtitleText = subtitleText;
                 SubtitleLabel = subtitleLabel;
                 MainGroup = mainGroup;
-                MainGroupInputs = mainGroupInputs;
+                MainGroupLayers = mainGroupInputs;
                 GroupTransform = groupTransform;
                 ShadowGroup = shadowGroup;
-                ShadowGroupInputs = shadowGroupInputs;
+                ShadowGroupLayers = shadowGroupInputs;
                 ShadowToggle = shadowToggle;
                 // Stored as the same object reference. Any later change to a mutable object passed
                 // here is visible through this field in both modes.
@@ -187,15 +187,15 @@ namespace Main
                 LiveAudioDisplay = liveAudioDisplay;
                 LiveAudioTransform = liveAudioTransform;
                 LiveAudioGroup = liveAudioGroup;
-                LiveAudioGroupInputs = liveAudioGroupInputs;
+                LiveAudioLayers = liveAudioGroupInputs;
                 Output = output;
                 MainRenderer = mainRenderer;
                 WindowStateCommand = windowStateCommand;
                 WindowModeCommand = windowModeCommand;
-                // The parameter is named windowState, but it is stored in WindowStateNode. The
-                // comparison above checks it against WindowStateNode as well, so the two stay
+                // The parameter is named windowState, but it is stored in WindowStateQuery. The
+                // comparison above checks it against WindowStateQuery as well, so the two stay
                 // consistent.
-                WindowStateNode = windowState;
+                WindowStateQuery = windowState;
             }
             // In mutable mode this is always this. In immutable mode it is either this (nothing
             // changed) or the new copy. Callers that drop the result lose the update in immutable

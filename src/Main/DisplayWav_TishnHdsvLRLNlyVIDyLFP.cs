@@ -8,11 +8,9 @@ namespace _RekorderVomAmt_.Main
 	using System.Runtime.CompilerServices;
 	using VL.Core;
 	using VL.Core.CompilerServices;
-	using VL.Lib.Basics.Resources;
 	using VL.Lib.Collections;
 	using VL.Lib.IO;
 	using VL.Lib.Mathematics;
-	using VL.Lib.Reactive;
 	using VL.Lib.Runtime;
 	using VL.Skia;
 	

@@ -24,36 +24,36 @@ namespace _RekorderVomAmt_.Main
             VL.Lib.IO.Path OutputPath;
             float Position = default(float);
             float TimeWritten = default(float);
-            VL.Lib.Collections.Spread<string> folderNames =  __slot_GI4FFHCymZ5PEikSnivwYX;
-            bool mainCanvasEnabled =  __slot_Nx9Jv30HdSIL4CMmtpdwUd;
+            VL.Lib.Collections.Spread<string> folderNames =  Labels;
+            bool mainCanvasEnabled =  RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.IsActive;
             Stride.Core.Mathematics.Vector2 padding =  Padding;
             string hintText =  HintText;
             VL.Lib.Collections.Spread<string> fileNames =  FileNames;
             string statusText =  StatusText;
-            Stride.Core.Mathematics.Vector2 subtitlePosition =  __slot_GFjacqCA6auQCRnY0B2N7f;
+            Stride.Core.Mathematics.Vector2 subtitlePosition =  GroupOffset;
             Stride.Core.Mathematics.Vector2 panelSize =  PanelSize;
-            Stride.Core.Mathematics.Vector2 liveAudioPosition =  __slot_Tx6zYfL1r5iMovBOqXNd3A;
-            float playerSetting1 =  __slot_M4PZpoVuMeuQE5vonoqOPU;
-            float playerSetting2 =  __slot_QwCTcOYEXLmN6K2k3r3jr2;
-            Stride.Core.Mathematics.Vector2 radioPosition =  __slot_P1Ouz0e05L9Lx1zLalZ9gg;
-            Stride.Core.Mathematics.Vector2 radioSize =  __slot_AMpSjSASOt7OAbyxIIL6ZH;
-            string windowCaption =  __slot_Cwzftv32A4VOZzHBVKs9PD;
+            Stride.Core.Mathematics.Vector2 liveAudioPosition =  PanelOffset;
+            float playerSetting1 =  Scale;
+            float playerSetting2 =  Rotation;
+            Stride.Core.Mathematics.Vector2 radioPosition =  RenderPosition;
+            Stride.Core.Mathematics.Vector2 radioSize =  RenderSize;
+            string windowCaption =  WindowTitle;
             bool isMuted =  IsMuted;
             FormBorderStyle borderStyle =  BorderStyle;
-            bool windowOption1 =  __slot_I2xZxjXSLHnL5etM24N6O9;
-            bool windowOption2 =  __slot_GAu57UA2u79NRxssvMKOL3;
+            bool windowOption1 =  IsCompact;
+            bool windowOption2 =  IsExpanded;
             string errorText =  ErrorText;
-            Stride.Core.Mathematics.Vector2 buttonSize =  __slot_HKaljxMZIAIOHy1UUSyk9q;
-            string recordText =  __slot_UejXiHr4BuMNtBEfqP3Wdj;
-            Stride.Core.Mathematics.Vector2 columnSize =  __slot_HIVdgJ3ZggGOYntrsv67iS;
-            Elementa.AxisConstraint axisConstraint =  __slot_T1OINSvz4txOFGU5m8gwGe;
-            Stride.Core.Mathematics.Vector2 layerSize =  __slot_FWyroKcQG4cOuncOg6dNLw;
+            Stride.Core.Mathematics.Vector2 buttonSize =  ContentPosition;
+            string recordText =  Caption;
+            Stride.Core.Mathematics.Vector2 columnSize =  StackSpacing;
+            Elementa.AxisConstraint axisConstraint =  Constraint;
+            Stride.Core.Mathematics.Vector2 layerSize =  LayerSize;
             VL.Lib.Mathematics.RectangleAnchor contentAnchor =  ContentAnchor;
             Stride.Core.Mathematics.Vector2 textOffset =  TextOffset;
-            string bangText =  __slot_P9t8DXR63Z7PPlhjEWgZ6o;
+            string bangText =  ModeText;
             string title =  Title;
-            string primaryImageName =  __slot_Kq6RJxo5pZ3PGQxROV1r8D;
-            string secondaryImageName =  __slot_G3bWcX5skN9OMUUTwTMfq7;
+            string primaryImageName =  RecordingName;
+            string secondaryImageName =  AppFolderName;
             VL.Lib.Collections.Spread<string> radioLabels =  folderNames;
             // The radio group lists one button per folder name. Its count and labels are set each
             // frame so they follow changes to the folder list.
@@ -106,9 +106,9 @@ namespace _RekorderVomAmt_.Main
             radioNext = radioWithWidget
                 .GetValue(
                     out selectedFolder);
-            Stride.Core.Mathematics.Vector2 mainScale =  __c_Nvvz4OCwGHiN3s2mbuBBqK;
+            Stride.Core.Mathematics.Vector2 mainScale =  MainScale;
             float mainRotation =  0f;
-            Stride.Core.Mathematics.Vector2 mainTranslation =  __c_USQwYMCkD0rNIRTuzx0mJv;
+            Stride.Core.Mathematics.Vector2 mainTranslation =  MainTranslation;
             str_Transform mainTransformNext;
             VL.Skia.ILayer mainTransformed;
             mainTransformNext = MainTransform
@@ -497,9 +497,9 @@ namespace _RekorderVomAmt_.Main
             secondaryImage = VL.Skia.Imaging.ToImage(secondarySkImage);
             nameEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(fileNames).GetEnumerator();
             flagEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(pathFlags).GetEnumerator();
-            itemLoop = __loop_LpyPgUFq5eaNKc3oKCWRmD ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            itemLoop = ItemLoopLifetime ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             itemIterator = itemLoop.GetIterator(base.__GetContext__());
-            itemsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(__cp_MY3M6GSoSihOtsdI9TrC0b,16);
+            itemsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(ItemElements,16);
             namesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(NodeNames,16);
             flagsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(NodeFlags,16);
             indicesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(NodeIndices,16);
@@ -557,9 +557,9 @@ namespace _RekorderVomAmt_.Main
                         ChoiceItem newItem
                             = new ChoiceItem(base.__GetContext__(), VL.Core.VLObject.NewIdentity())
                             {
-                                __pin_group_Component_In_HFZpsnFA63hNzjlHBGKcb7 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(),
-                                __pin_group_Input_In_R8MgjU0GlWLLdJUTA1O97r = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Basics.Imaging.IImage>(),
-                                __pin_group_Input_In_PDgV0xmEPvLOoO6pZIDC01 = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<str_IElementum_I>()
+                                InputFieldComponents = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(),
+                                ThumbnailImages = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Basics.Imaging.IImage>(),
+                                StackElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<str_IElementum_I>()
                             };
                         item = newItem;
                         itemIterator.Add(newItem);
@@ -572,9 +572,9 @@ namespace _RekorderVomAmt_.Main
                         newThumbnail = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "D3xrfKosdVYH0RFFdcIFla", 311964u));
                         item.Thumbnail = newThumbnail;
                     }
-                    thumbnailSize =  __slot_BNCulBHrdTIOMcbmoy4jUI;
+                    thumbnailSize =  ImageSize;
                     fieldPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-                    fieldSize = __c_OKWXVEb6bXtOkrai32VHl7;
+                    fieldSize = ImageOffset;
                     fieldAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
                     int applyFieldPosition = 1;
                     fieldPlaced = item.InputField;
@@ -601,7 +601,7 @@ namespace _RekorderVomAmt_.Main
                     int applyComponents = 1;
                     // The row's Selectable is attached to its text field as an external component.
                     // Clicking the name is what feeds isSelected, and through it the slot choice.
-                    componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.__pin_group_Component_In_HFZpsnFA63hNzjlHBGKcb7,1);
+                    componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.InputFieldComponents,1);
                     componentsBuilder.Add(selectionComponent);
                     components = componentsBuilder.Commit();
                     fieldWithComponents = fieldWithValue;
@@ -613,7 +613,7 @@ namespace _RekorderVomAmt_.Main
                     fieldNext = fieldWithComponents
                         .GetWidget(
                             ref fieldElement);
-                    thumbnailPosition = __c_N5ZCDg79U3cNs4NHLJz7iT;
+                    thumbnailPosition = ImageExtent;
                     thumbnailAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
                     int applyThumbnailPosition = 1;
                     thumbnailPlaced = item.Thumbnail;
@@ -626,12 +626,12 @@ namespace _RekorderVomAmt_.Main
                     // primary image. Swapping the two Add calls below would swap the thumbnails
                     // for empty and filled slots.
                     int imageIndex = System.Convert.ToInt32(itemExists);
-                    imagesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Basics.Imaging.IImage>(item.__pin_group_Input_In_R8MgjU0GlWLLdJUTA1O97r,2);
+                    imagesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Basics.Imaging.IImage>(item.ThumbnailImages,2);
                     imagesBuilder.Add(secondaryImage);
                     imagesBuilder.Add(primaryImage);
                     images = imagesBuilder.Commit();
                     _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Basics.Imaging.IImage,__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>(imageIndex, images, out thumbnailImage);
-                    sizeMode = __c_RtqZZ0nLj3OMTtEik4Bnb8;
+                    sizeMode = ImageSizeMode;
                     int applyImage = 1;
                     thumbnailWithImage = thumbnailPlaced;
                     if (applyImage != 0)
@@ -644,7 +644,7 @@ namespace _RekorderVomAmt_.Main
                     thumbnailNext = thumbnailWithImage
                         .GetWidget(
                             ref thumbnailElement);
-                    stackBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(item.__pin_group_Input_In_PDgV0xmEPvLOoO6pZIDC01,2);
+                    stackBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(item.StackElements,2);
                     stackBuilder.Add(fieldElement);
                     stackBuilder.Add(thumbnailElement);
                     stackInputs = stackBuilder.Commit();
@@ -674,7 +674,7 @@ namespace _RekorderVomAmt_.Main
                         ChoiceItem updatedItem;
                         // The row is kept as-is only when every part and every input spread is the
                         // same instance as last frame; otherwise a copy carries the new parts.
-                        if ((object)fieldNext == (object)item.InputField && (object)selectionNext == (object)item.Selection && (object)components == (object)item.__pin_group_Component_In_HFZpsnFA63hNzjlHBGKcb7 && (object)thumbnailNext == (object)item.Thumbnail && (object)images == (object)item.__pin_group_Input_In_R8MgjU0GlWLLdJUTA1O97r && (object)stackInputs == (object)item.__pin_group_Input_In_PDgV0xmEPvLOoO6pZIDC01 && (object)stackNext == (object)item.StackLayout)
+                        if ((object)fieldNext == (object)item.InputField && (object)selectionNext == (object)item.Selection && (object)components == (object)item.InputFieldComponents && (object)thumbnailNext == (object)item.Thumbnail && (object)images == (object)item.ThumbnailImages && (object)stackInputs == (object)item.StackElements && (object)stackNext == (object)item.StackLayout)
                         {
                             updatedItem = item;
                         }
@@ -683,10 +683,10 @@ namespace _RekorderVomAmt_.Main
                             updatedItem = new ChoiceItem(item);
                             updatedItem.InputField = fieldNext;
                             updatedItem.Selection = selectionNext;
-                            updatedItem.__pin_group_Component_In_HFZpsnFA63hNzjlHBGKcb7 = components;
+                            updatedItem.InputFieldComponents = components;
                             updatedItem.Thumbnail = thumbnailNext;
-                            updatedItem.__pin_group_Input_In_R8MgjU0GlWLLdJUTA1O97r = images;
-                            updatedItem.__pin_group_Input_In_PDgV0xmEPvLOoO6pZIDC01 = stackInputs;
+                            updatedItem.ThumbnailImages = images;
+                            updatedItem.StackElements = stackInputs;
                             updatedItem.StackLayout = stackNext;
                         }
                         item = updatedItem;
@@ -695,10 +695,10 @@ namespace _RekorderVomAmt_.Main
                     {
                         item.InputField = fieldNext;
                         item.Selection = selectionNext;
-                        item.__pin_group_Component_In_HFZpsnFA63hNzjlHBGKcb7 = components;
+                        item.InputFieldComponents = components;
                         item.Thumbnail = thumbnailNext;
-                        item.__pin_group_Input_In_R8MgjU0GlWLLdJUTA1O97r = images;
-                        item.__pin_group_Input_In_PDgV0xmEPvLOoO6pZIDC01 = stackInputs;
+                        item.ThumbnailImages = images;
+                        item.StackElements = stackInputs;
                         item.StackLayout = stackNext;
                     }
                     itemIterator.Update(item);
@@ -742,7 +742,7 @@ namespace _RekorderVomAmt_.Main
                 columnPanelInput = ColumnPanel
                     .SetInput(columnElement);
             }
-            columnPosition = __c_GksRA38uXMMOB2yDoKwBsv;
+            columnPosition = PanelExtent;
             columnAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             int applyPanelPosition = 1;
             columnPanelPlaced = columnPanelInput;
@@ -784,7 +784,7 @@ namespace _RekorderVomAmt_.Main
             columnCanvasNext = columnCanvasUpdated
                 .GetLayer(
                     out columnLayer);
-            columnScale = __c_Cr75guQ5SZAMm76ZuXuFEE;
+            columnScale = ColumnTranslation;
             columnRotation = 0f;
             columnTransformNext = ColumnTransform
                 .Update(
@@ -895,7 +895,7 @@ namespace _RekorderVomAmt_.Main
             _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bangOutput = bangLabeled
                 .GetOutput(
                     ref bangElement);
-            rowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(__pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG,3);
+            rowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(RowElements,3);
             rowBuilder.Add(modeElement);
             rowBuilder.Add(recordElement);
             rowBuilder.Add(bangElement);
@@ -909,7 +909,7 @@ namespace _RekorderVomAmt_.Main
                 rowStackInput = RowStack
                     .SetInput(rowElements);
             }
-            rowPosition = __c_JomPJfGqcghQNTmRC2nLcR;
+            rowPosition = RowSpacing;
             rowSize = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector2>("1, 1", false, (string)null, (string)null);
             rowAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             int applyRowPosition = 1;
@@ -948,9 +948,9 @@ namespace _RekorderVomAmt_.Main
             rowCanvasNext = rowCanvasUpdated
                 .GetLayer(
                     out rowLayer);
-            rowScale = __c_Sy3ZTr1IBy9LDywA4PWSgB;
+            rowScale = RowScale;
             rowRotation = 0f;
-            rowTranslation = __c_TZ1udGf9DfyNONwW8kQq4o;
+            rowTranslation = RowTranslation;
             rowTransformNext = RowTransform
                 .Update(
                     rowLayer, 
@@ -1013,7 +1013,7 @@ namespace _RekorderVomAmt_.Main
             }
             playerCandidate = currentPath;
             noPlayerPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-            playerPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(__pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr,2);
+            playerPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(PlayerPaths,2);
             playerPathsBuilder.Add(playerCandidate);
             playerPathsBuilder.Add(noPlayerPath);
             playerPaths = playerPathsBuilder.Commit();
@@ -1023,7 +1023,7 @@ namespace _RekorderVomAmt_.Main
             playerEnd = -1f;
             playerSeek = 0f;
             playerLoop = false;
-            playerNext = __p_VG8SOs6SNEMM3gLikG5aGX
+            playerNext = Player
                 .Update(
                     playerPath, 
                     playerPlay, 
@@ -1047,7 +1047,7 @@ namespace _RekorderVomAmt_.Main
             // display is given.
             int recordSelect = System.Convert.ToInt32(IsActive);
             noRecordPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-            recordPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(__pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz,2);
+            recordPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(RecorderPaths,2);
             recordPathsBuilder.Add(currentPath);
             recordPathsBuilder.Add(noRecordPath);
             recordPaths = recordPathsBuilder.Commit();
@@ -1084,7 +1084,7 @@ namespace _RekorderVomAmt_.Main
                                 // active.
                                 using (VL.Core.ServiceRegistry.CurrentSubscription subscription = fallbackRegistry.MakeCurrentIfNone())
                                 {
-                                    LayoutState state = new LayoutState(base.__GetContext__(), VL.Core.VLObject.NewIdentity()){__slot_PaBBQQ9sfDjNCGMBEyM2FD = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()};
+                                    LayoutState state = new LayoutState(base.__GetContext__(), VL.Core.VLObject.NewIdentity()){StoredPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault()};
                                     _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 newGlobalBounds = _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "IKRXy33cDhaT8kslTy7cVC", 312033u));
                                     state.GlobalBounds = newGlobalBounds;
                                     DisplayWav_TishnHdsvLRLNlyVIDyLFP newWavDisplay = DisplayWav_TishnHdsvLRLNlyVIDyLFP.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "P0YYbGWQyZ0Lv2XAeNol2G", 312043u));
@@ -1146,7 +1146,7 @@ namespace _RekorderVomAmt_.Main
                                     if (state.__GetContext__().IsImmutable)
                                     {
                                         LayoutState updatedState;
-                                        if ((object)globalBoundsNext == (object)state.GlobalBounds && (object)wavDisplayNext == (object)state.WavDisplay && (object)transformNext == (object)state.Transform && !(center != state.__slot_PaBBQQ9sfDjNCGMBEyM2FD))
+                                        if ((object)globalBoundsNext == (object)state.GlobalBounds && (object)wavDisplayNext == (object)state.WavDisplay && (object)transformNext == (object)state.Transform && !(center != state.StoredPosition))
                                         {
                                             updatedState = state;
                                         }
@@ -1156,7 +1156,7 @@ namespace _RekorderVomAmt_.Main
                                             updatedState.GlobalBounds = globalBoundsNext;
                                             updatedState.WavDisplay = wavDisplayNext;
                                             updatedState.Transform = transformNext;
-                                            updatedState.__slot_PaBBQQ9sfDjNCGMBEyM2FD = center;
+                                            updatedState.StoredPosition = center;
                                         }
                                         state = updatedState;
                                     }
@@ -1165,7 +1165,7 @@ namespace _RekorderVomAmt_.Main
                                         state.GlobalBounds = globalBoundsNext;
                                         state.WavDisplay = wavDisplayNext;
                                         state.Transform = transformNext;
-                                        state.__slot_PaBBQQ9sfDjNCGMBEyM2FD = center;
+                                        state.StoredPosition = center;
                                     }
                                     return System.Tuple.Create<object,VL.Skia.ILayer>((object)state, transformed);
                                 }
@@ -1201,13 +1201,13 @@ namespace _RekorderVomAmt_.Main
                 .GetLayer(
                     out layerCanvasLayer);
             hintPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-            hintFont = __c_MeWFIHcmgCjPi66I1CasDQ;
+            hintFont = TitleFont;
             hintStyle = SkiaSharp.SKTypefaceStyle.Normal;
             hintTextSize = 0.05f;
             hintColor = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
             hintLineSpacing = 1.5f;
-            hintAlign = __c_C3O4Jl6L5zdPgJp6BOF6LQ;
-            hintVerticalAlign = __c_JKxv7ZGSU6CQSa8ZYVQfPI;
+            hintAlign = TitleAlignment;
+            hintVerticalAlign = TitleVerticalAlignment;
             hintOption = false;
             titleTextNext = TitleText
                 .Update(
@@ -1221,11 +1221,11 @@ namespace _RekorderVomAmt_.Main
                     hintVerticalAlign, 
                     hintOption, 
                     out hintPaintOut);
-            hintPosition = __c_U3Lxo99QsaaPcnXoJ3MjUz;
-            hintSize = __c_ENJvOkR6dpmMXorKzuAOOK;
-            hintAnchor = __c_QzNtQz5dwPbP49OPgEyNU2;
+            hintPosition = TitlePosition;
+            hintSize = TitleSize;
+            hintAnchor = TitleAnchor;
             hintEnabled = true;
-            hintLayerNext = __p_GzVpksaCppoPlsUFT0sS8R
+            hintLayerNext = TitleLabel
                 .Update(
                     hintPosition, 
                     hintSize, 
@@ -1243,13 +1243,13 @@ namespace _RekorderVomAmt_.Main
             closeQuote = "\"";
             quotedName = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(openQuote, selectedName), closeQuote);
             namePaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
-            nameFont = __c_O5WYMMGt4o5LYT3M9GImZk;
+            nameFont = SubtitleFont;
             nameStyle = SkiaSharp.SKTypefaceStyle.Normal;
             nameTextSize = 0.12f;
             nameColor = _CoreLibBasics_.Color.RGBA._Operations_.CreateDefault();
             nameLineSpacing = 1.5f;
-            nameAlign = __c_DyEdH9xmXSPLvH0ik76BsS;
-            nameVerticalAlign = __c_IcrLZ2jm67XOm1BlYA6N1e;
+            nameAlign = SubtitleAlignment;
+            nameVerticalAlign = SubtitleVerticalAlignment;
             nameOption = false;
             subtitleTextNext = SubtitleText
                 .Update(
@@ -1263,8 +1263,8 @@ namespace _RekorderVomAmt_.Main
                     nameVerticalAlign, 
                     nameOption, 
                     out namePaintOut);
-            nameSize = __c_ERLEKGGwKa7QZlF6PLddgD;
-            nameAnchor = __c_Ji0kpdCsUnfMYBcGRm23gl;
+            nameSize = SubtitlePosition;
+            nameAnchor = SubtitleAnchor;
             nameEnabled = true;
             subtitleLabelNext = SubtitleLabel
                 .Update(
@@ -1278,7 +1278,7 @@ namespace _RekorderVomAmt_.Main
                     out namePoints);
             mainGroupOption = false;
             mainGroupEnabled = true;
-            mainGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ,2);
+            mainGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(MainGroupLayers,2);
             mainGroupBuilder.Add(hintLayer);
             mainGroupBuilder.Add(nameLayer);
             mainGroupLayers = mainGroupBuilder.Commit();
@@ -1288,7 +1288,7 @@ namespace _RekorderVomAmt_.Main
                     mainGroupOption, 
                     mainGroupEnabled, 
                     out mainGroupLayer);
-            groupScale = __c_FecCjj1hmpeQJULYEjeviR;
+            groupScale = GroupTranslation;
             groupRotation = 0f;
             groupTranslation = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             groupTransformNext = GroupTransform
@@ -1304,7 +1304,7 @@ namespace _RekorderVomAmt_.Main
             shadowGroupEnabled = true;
             // The order of the layers here is the drawing order, back to front: the background
             // radio layer first, then the slot column, the button row, the waveform and the text.
-            shadowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k,7);
+            shadowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(ShadowGroupLayers,7);
             shadowBuilder.Add(mainTransformed);
             shadowBuilder.Add(columnTransformed);
             shadowBuilder.Add(emptyLayer1);
@@ -1319,9 +1319,9 @@ namespace _RekorderVomAmt_.Main
                     shadowGroupOption, 
                     shadowGroupEnabled, 
                     out shadowLayer);
-            shadowTogglePosition = __c_OTplzaDX2QaNLTe6hkBM84;
-            shadowToggleSize = __c_TR2eGvJkuKRNkRYZYTbKML;
-            shadowToggleAnchor = __c_VrctuByLEGXLuITnowYSGr;
+            shadowTogglePosition = ShadowTogglePosition;
+            shadowToggleSize = ShadowToggleSize;
+            shadowToggleAnchor = ShadowToggleAnchor;
             int applyShadowPosition = 1;
             shadowTogglePlaced = ShadowToggle;
             if (applyShadowPosition != 0)
@@ -1383,8 +1383,8 @@ namespace _RekorderVomAmt_.Main
                                         settingsPanel.MainPanel = newMainPanel;
                                     }
                                     workSpace =  WorkSpace;
-                                    settingsPosition =  __slot_IkQu8y6gKLTNt5yDBSe36m;
-                                    settingsSize =  __slot_LKksQAF54UINweVfOHJ9En;
+                                    settingsPosition =  ViewPosition;
+                                    settingsSize =  ViewSize;
                                     stylesNext = settingsPanel.Styles
                                         .Update(
                                             ref styles);
@@ -1458,9 +1458,9 @@ namespace _RekorderVomAmt_.Main
                                 conditionCanvasNext = conditionCanvasUpdated
                                     .GetLayer(
                                         out conditionLayer);
-                                conditionScale = __c_Pbd2AX371f3ObLBWw1xUcf;
+                                conditionScale = ConditionScale;
                                 conditionRotation = 0f;
-                                conditionTranslation = __c_GkpG4rDT1NaLQt1ggYPt9L;
+                                conditionTranslation = ConditionTranslation;
                                 conditionTransformNext = ConditionTransform
                                     .Update(
                                         conditionLayer, 
@@ -1482,7 +1482,7 @@ namespace _RekorderVomAmt_.Main
                                         out liveAudioTransformed);
                                 liveGroupOption = false;
                                 liveGroupEnabled = true;
-                                liveGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_SVMDPHhRIuaM482cbu69ey,3);
+                                liveGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(LiveAudioLayers,3);
                                 liveGroupBuilder.Add(conditionTransformed);
                                 liveGroupBuilder.Add(contentLayer);
                                 liveGroupBuilder.Add(liveAudioTransformed);
@@ -1512,9 +1512,9 @@ namespace _RekorderVomAmt_.Main
                                 renderer = MainRenderer
                                     .GetForm(
                                         out renderForm);
-                                clearColor = __c_UK6WjHRzXbQQQKaIjibUWq;
+                                clearColor = BackgroundColor;
                                 clearEnabled = true;
-                                space = __c_GTiJXzoktRxOn7wyssU3bt;
+                                space = RendererSpace;
                                 rendererFlag1 = true;
                                 rendererFlag2 = true;
                                 rendererFlag3 = true;
@@ -1545,7 +1545,7 @@ namespace _RekorderVomAmt_.Main
                                         applyWindowState, 
                                         out form);
                                 windowModeFlag = false;
-                                windowModeNext = __p_U8u6VLzZuJaNHChRFTOD5G
+                                windowModeNext = WindowModeCommand
                                     .Update(
                                         form, 
                                         windowOption1, 
@@ -1555,7 +1555,7 @@ namespace _RekorderVomAmt_.Main
                                 noForm = null;
                                 // With a null form passed in, this reader is handed no window; its
                                 // outputs are not used further in this method.
-                                windowStateReaderNext = __p_LhediWrWKo2P61d42eyrcr
+                                windowStateReaderNext = WindowStateQuery
                                     .Update(
                                         noForm, 
                                         ref currentForm, 
@@ -1577,14 +1577,14 @@ namespace _RekorderVomAmt_.Main
                                     // reference. If any one differs, a copy is made and all fields
                                     // are written, so a field added to the else branch must also
                                     // be added to this check.
-                                    if ((object)folderNames == (object)__slot_E8hA4CICWHTOW5AjCSEHbE && (object)radioNext == (object)RadioGroup && (object)mainCanvasNext == (object)MainCanvas && (object)mainTransformNext == (object)MainTransform && (object)appPathNext == (object)AppPath && (object)foldersNext == (object)Folders && (object)pathLoop == (object)LoopLifetime && (object)pathGroups == (object)PathGroups && (object)pathFlags == (object)PathFlags && (object)secondAppPathNext == (object)SecondAppPath && !(primaryImagePath != __slot_M9et4JaFf9rMuurNRYqUon) && (object)primaryImageNext == (object)PrimaryImage && !(secondaryImagePath != __slot_Dl61WF8ZDDiOzur3VKsa9k) && (object)secondaryImageNext == (object)SecondaryImage && (object)itemLoop == (object)__loop_LpyPgUFq5eaNKc3oKCWRmD && (object)items == (object)__cp_MY3M6GSoSihOtsdI9TrC0b && (object)nodeNames == (object)NodeNames && (object)nodeFlags == (object)NodeFlags && (object)nodeIndices == (object)NodeIndices && (object)columnStackNext == (object)ColumnStack && (object)columnPanelNext == (object)ColumnPanel && (object)columnCanvasNext == (object)ColumnCanvas && (object)columnTransformNext == (object)ColumnTransform && (object)modeToggleNext == (object)ModeToggle && (object)recordToggleNext == (object)RecordToggle && (object)modeEdgeNext == (object)ModeEdge && (object)bangNext == (object)MainBang && (object)rowInputs == (object)__pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG && (object)rowStackNext == (object)RowStack && (object)rowCanvasNext == (object)RowCanvas && (object)rowTransformNext == (object)RowTransform && modeOn == IsEnabled && bangPressed == __slot_AbSCtekdPE6Nkr2ATTkn3j && recordOn == IsRecording && (object)rowEdgeNext == (object)RowEdge && (object)rowFlopNext == (object)RowFlop && !(selectedPath != __slot_Vt2Ed9JSQWRLRCqa07Bwqm) && !(currentPath != this.OutputPath) && (object)playerPaths == (object)__pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr && (object)playerNext == (object)__p_VG8SOs6SNEMM3gLikG5aGX && (object)recordPaths == (object)__pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz && (object)inputNext == (object)Input && (object)recorderNext == (object)Recorder && (object)layerNext == (object)Layer && (object)layerCanvasNext == (object)LayerCanvas && (object)titleTextNext == (object)TitleText && (object)hintLayerNext == (object)__p_GzVpksaCppoPlsUFT0sS8R && (object)subtitleTextNext == (object)SubtitleText && (object)subtitleLabelNext == (object)SubtitleLabel && (object)mainGroupLayers == (object)__pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ && (object)mainGroupNext == (object)MainGroup && (object)groupTransformNext == (object)GroupTransform && (object)shadowLayers == (object)__pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k && (object)shadowGroupNext == (object)ShadowGroup && (object)shadowToggleNext == (object)ShadowToggle && (object)settingsPanel == ConditionalValue && (object)conditionCanvasNext == (object)ConditionCanvas && (object)conditionTransformNext == (object)ConditionTransform && (object)liveAudioNext == (object)LiveAudioDisplay && (object)liveAudioTransformNext == (object)LiveAudioTransform && (object)liveGroupLayers == (object)__pin_group_Input_In_SVMDPHhRIuaM482cbu69ey && (object)liveGroupNext == (object)LiveAudioGroup && (object)outputNext == (object)Output && Position == Opacity && (object)rendererNext == (object)MainRenderer && (object)windowStateNext == (object)WindowStateCommand && (object)windowModeNext == (object)__p_U8u6VLzZuJaNHChRFTOD5G && (object)windowStateReaderNext == (object)__p_LhediWrWKo2P61d42eyrcr)
+                                    if ((object)folderNames == (object)Entries && (object)radioNext == (object)RadioGroup && (object)mainCanvasNext == (object)MainCanvas && (object)mainTransformNext == (object)MainTransform && (object)appPathNext == (object)AppPath && (object)foldersNext == (object)Folders && (object)pathLoop == (object)LoopLifetime && (object)pathGroups == (object)PathGroups && (object)pathFlags == (object)PathFlags && (object)secondAppPathNext == (object)SecondAppPath && !(primaryImagePath != RecordingFile) && (object)primaryImageNext == (object)PrimaryImage && !(secondaryImagePath != RecordingFolder) && (object)secondaryImageNext == (object)SecondaryImage && (object)itemLoop == (object)ItemLoopLifetime && (object)items == (object)ItemElements && (object)nodeNames == (object)NodeNames && (object)nodeFlags == (object)NodeFlags && (object)nodeIndices == (object)NodeIndices && (object)columnStackNext == (object)ColumnStack && (object)columnPanelNext == (object)ColumnPanel && (object)columnCanvasNext == (object)ColumnCanvas && (object)columnTransformNext == (object)ColumnTransform && (object)modeToggleNext == (object)ModeToggle && (object)recordToggleNext == (object)RecordToggle && (object)modeEdgeNext == (object)ModeEdge && (object)bangNext == (object)MainBang && (object)rowInputs == (object)RowElements && (object)rowStackNext == (object)RowStack && (object)rowCanvasNext == (object)RowCanvas && (object)rowTransformNext == (object)RowTransform && modeOn == IsEnabled && bangPressed == IsTriggered && recordOn == IsRecording && (object)rowEdgeNext == (object)RowEdge && (object)rowFlopNext == (object)RowFlop && !(selectedPath != CurrentPath) && !(currentPath != this.OutputPath) && (object)playerPaths == (object)PlayerPaths && (object)playerNext == (object)Player && (object)recordPaths == (object)RecorderPaths && (object)inputNext == (object)Input && (object)recorderNext == (object)Recorder && (object)layerNext == (object)Layer && (object)layerCanvasNext == (object)LayerCanvas && (object)titleTextNext == (object)TitleText && (object)hintLayerNext == (object)TitleLabel && (object)subtitleTextNext == (object)SubtitleText && (object)subtitleLabelNext == (object)SubtitleLabel && (object)mainGroupLayers == (object)MainGroupLayers && (object)mainGroupNext == (object)MainGroup && (object)groupTransformNext == (object)GroupTransform && (object)shadowLayers == (object)ShadowGroupLayers && (object)shadowGroupNext == (object)ShadowGroup && (object)shadowToggleNext == (object)ShadowToggle && (object)settingsPanel == ConditionalValue && (object)conditionCanvasNext == (object)ConditionCanvas && (object)conditionTransformNext == (object)ConditionTransform && (object)liveAudioNext == (object)LiveAudioDisplay && (object)liveAudioTransformNext == (object)LiveAudioTransform && (object)liveGroupLayers == (object)LiveAudioLayers && (object)liveGroupNext == (object)LiveAudioGroup && (object)outputNext == (object)Output && Position == Opacity && (object)rendererNext == (object)MainRenderer && (object)windowStateNext == (object)WindowStateCommand && (object)windowModeNext == (object)WindowModeCommand && (object)windowStateReaderNext == (object)WindowStateQuery)
                                     {
                                         updated = result;
                                     }
                                     else
                                     {
                                         updated = new RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl(this);
-                                        updated.__slot_E8hA4CICWHTOW5AjCSEHbE = folderNames;
+                                        updated.Entries = folderNames;
                                         updated.RadioGroup = radioNext;
                                         updated.MainCanvas = mainCanvasNext;
                                         updated.MainTransform = mainTransformNext;
@@ -1594,12 +1594,12 @@ namespace _RekorderVomAmt_.Main
                                         updated.PathGroups = pathGroups;
                                         updated.PathFlags = pathFlags;
                                         updated.SecondAppPath = secondAppPathNext;
-                                        updated.__slot_M9et4JaFf9rMuurNRYqUon = primaryImagePath;
+                                        updated.RecordingFile = primaryImagePath;
                                         updated.PrimaryImage = primaryImageNext;
-                                        updated.__slot_Dl61WF8ZDDiOzur3VKsa9k = secondaryImagePath;
+                                        updated.RecordingFolder = secondaryImagePath;
                                         updated.SecondaryImage = secondaryImageNext;
-                                        updated.__loop_LpyPgUFq5eaNKc3oKCWRmD = itemLoop;
-                                        updated.__cp_MY3M6GSoSihOtsdI9TrC0b = items;
+                                        updated.ItemLoopLifetime = itemLoop;
+                                        updated.ItemElements = items;
                                         updated.NodeNames = nodeNames;
                                         updated.NodeFlags = nodeFlags;
                                         updated.NodeIndices = nodeIndices;
@@ -1611,35 +1611,35 @@ namespace _RekorderVomAmt_.Main
                                         updated.RecordToggle = recordToggleNext;
                                         updated.ModeEdge = modeEdgeNext;
                                         updated.MainBang = bangNext;
-                                        updated.__pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG = rowInputs;
+                                        updated.RowElements = rowInputs;
                                         updated.RowStack = rowStackNext;
                                         updated.RowCanvas = rowCanvasNext;
                                         updated.RowTransform = rowTransformNext;
                                         updated.IsEnabled = modeOn;
-                                        updated.__slot_AbSCtekdPE6Nkr2ATTkn3j = bangPressed;
+                                        updated.IsTriggered = bangPressed;
                                         updated.IsRecording = recordOn;
                                         updated.RowEdge = rowEdgeNext;
                                         updated.RowFlop = rowFlopNext;
-                                        updated.__slot_Vt2Ed9JSQWRLRCqa07Bwqm = selectedPath;
+                                        updated.CurrentPath = selectedPath;
                                         // OutputPath stores the refreshed selected path. The local
                                         // OutputPath, which is blank while recording, is only
                                         // passed to the waveform display.
                                         updated.OutputPath = currentPath;
-                                        updated.__pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr = playerPaths;
-                                        updated.__p_VG8SOs6SNEMM3gLikG5aGX = playerNext;
-                                        updated.__pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz = recordPaths;
+                                        updated.PlayerPaths = playerPaths;
+                                        updated.Player = playerNext;
+                                        updated.RecorderPaths = recordPaths;
                                         updated.Input = inputNext;
                                         updated.Recorder = recorderNext;
                                         updated.Layer = layerNext;
                                         updated.LayerCanvas = layerCanvasNext;
                                         updated.TitleText = titleTextNext;
-                                        updated.__p_GzVpksaCppoPlsUFT0sS8R = hintLayerNext;
+                                        updated.TitleLabel = hintLayerNext;
                                         updated.SubtitleText = subtitleTextNext;
                                         updated.SubtitleLabel = subtitleLabelNext;
-                                        updated.__pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ = mainGroupLayers;
+                                        updated.MainGroupLayers = mainGroupLayers;
                                         updated.MainGroup = mainGroupNext;
                                         updated.GroupTransform = groupTransformNext;
-                                        updated.__pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k = shadowLayers;
+                                        updated.ShadowGroupLayers = shadowLayers;
                                         updated.ShadowGroup = shadowGroupNext;
                                         updated.ShadowToggle = shadowToggleNext;
                                         updated.ConditionalValue = settingsPanel;
@@ -1647,7 +1647,7 @@ namespace _RekorderVomAmt_.Main
                                         updated.ConditionTransform = conditionTransformNext;
                                         updated.LiveAudioDisplay = liveAudioNext;
                                         updated.LiveAudioTransform = liveAudioTransformNext;
-                                        updated.__pin_group_Input_In_SVMDPHhRIuaM482cbu69ey = liveGroupLayers;
+                                        updated.LiveAudioLayers = liveGroupLayers;
                                         updated.LiveAudioGroup = liveGroupNext;
                                         updated.Output = outputNext;
                                         // The player position is kept in Opacity, so a change of
@@ -1656,14 +1656,14 @@ namespace _RekorderVomAmt_.Main
                                         updated.Opacity = Position;
                                         updated.MainRenderer = rendererNext;
                                         updated.WindowStateCommand = windowStateNext;
-                                        updated.__p_U8u6VLzZuJaNHChRFTOD5G = windowModeNext;
-                                        updated.__p_LhediWrWKo2P61d42eyrcr = windowStateReaderNext;
+                                        updated.WindowModeCommand = windowModeNext;
+                                        updated.WindowStateQuery = windowStateReaderNext;
                                     }
                                     result = updated;
                                 }
                                 else
                                 {
-                                    __slot_E8hA4CICWHTOW5AjCSEHbE =  folderNames;
+                                    Entries =  folderNames;
                                     RadioGroup =  radioNext;
                                     MainCanvas =  mainCanvasNext;
                                     MainTransform =  mainTransformNext;
@@ -1673,12 +1673,12 @@ namespace _RekorderVomAmt_.Main
                                     PathGroups =  pathGroups;
                                     PathFlags =  pathFlags;
                                     SecondAppPath =  secondAppPathNext;
-                                    __slot_M9et4JaFf9rMuurNRYqUon =  primaryImagePath;
+                                    RecordingFile =  primaryImagePath;
                                     PrimaryImage =  primaryImageNext;
-                                    __slot_Dl61WF8ZDDiOzur3VKsa9k =  secondaryImagePath;
+                                    RecordingFolder =  secondaryImagePath;
                                     SecondaryImage =  secondaryImageNext;
-                                    __loop_LpyPgUFq5eaNKc3oKCWRmD =  itemLoop;
-                                    __cp_MY3M6GSoSihOtsdI9TrC0b =  items;
+                                    ItemLoopLifetime =  itemLoop;
+                                    ItemElements =  items;
                                     NodeNames =  nodeNames;
                                     NodeFlags =  nodeFlags;
                                     NodeIndices =  nodeIndices;
@@ -1690,32 +1690,32 @@ namespace _RekorderVomAmt_.Main
                                     RecordToggle =  recordToggleNext;
                                     ModeEdge =  modeEdgeNext;
                                     MainBang =  bangNext;
-                                    __pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG =  rowInputs;
+                                    RowElements =  rowInputs;
                                     RowStack =  rowStackNext;
                                     RowCanvas =  rowCanvasNext;
                                     RowTransform =  rowTransformNext;
                                     IsEnabled =  modeOn;
-                                    __slot_AbSCtekdPE6Nkr2ATTkn3j =  bangPressed;
+                                    IsTriggered =  bangPressed;
                                     IsRecording =  recordOn;
                                     RowEdge =  rowEdgeNext;
                                     RowFlop =  rowFlopNext;
-                                    __slot_Vt2Ed9JSQWRLRCqa07Bwqm =  selectedPath;
+                                    CurrentPath =  selectedPath;
                                     this.OutputPath =  currentPath;
-                                    __pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr =  playerPaths;
-                                    __p_VG8SOs6SNEMM3gLikG5aGX =  playerNext;
-                                    __pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz =  recordPaths;
+                                    PlayerPaths =  playerPaths;
+                                    Player =  playerNext;
+                                    RecorderPaths =  recordPaths;
                                     Input =  inputNext;
                                     Recorder =  recorderNext;
                                     Layer =  layerNext;
                                     LayerCanvas =  layerCanvasNext;
                                     TitleText =  titleTextNext;
-                                    __p_GzVpksaCppoPlsUFT0sS8R =  hintLayerNext;
+                                    TitleLabel =  hintLayerNext;
                                     SubtitleText =  subtitleTextNext;
                                     SubtitleLabel =  subtitleLabelNext;
-                                    __pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ =  mainGroupLayers;
+                                    MainGroupLayers =  mainGroupLayers;
                                     MainGroup =  mainGroupNext;
                                     GroupTransform =  groupTransformNext;
-                                    __pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k =  shadowLayers;
+                                    ShadowGroupLayers =  shadowLayers;
                                     ShadowGroup =  shadowGroupNext;
                                     ShadowToggle =  shadowToggleNext;
                                     ConditionalValue =  settingsPanel;
@@ -1723,14 +1723,14 @@ namespace _RekorderVomAmt_.Main
                                     ConditionTransform =  conditionTransformNext;
                                     LiveAudioDisplay =  liveAudioNext;
                                     LiveAudioTransform =  liveAudioTransformNext;
-                                    __pin_group_Input_In_SVMDPHhRIuaM482cbu69ey =  liveGroupLayers;
+                                    LiveAudioLayers =  liveGroupLayers;
                                     LiveAudioGroup =  liveGroupNext;
                                     Output =  outputNext;
                                     Opacity =  Position;
                                     MainRenderer =  rendererNext;
                                     WindowStateCommand =  windowStateNext;
-                                    __p_U8u6VLzZuJaNHChRFTOD5G =  windowModeNext;
-                                    __p_LhediWrWKo2P61d42eyrcr =  windowStateReaderNext;
+                                    WindowModeCommand =  windowModeNext;
+                                    WindowStateQuery =  windowStateReaderNext;
                                 }
                                 return result;
                             }

@@ -17,7 +17,7 @@ namespace _RekorderVomAmt_.Main
     	    var radioGroup = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.Create(Node_Context.CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "GLUUiCdi63iAl1irVKunKU", 311669u));
     	    // The starting renderer bounds come from a shared static field rather than a literal,
     	    // so every instance starts with the same value.
-    	    var rendererBounds = __c_BQ3D40S73I0PhbtWcP2jHG;
+    	    var rendererBounds = WindowBounds;
     		var firstFlag = true;
     		var secondFlag = false;
     		// The renderer is the only child whose sub-context is built apart from its constructor
@@ -89,33 +89,33 @@ namespace _RekorderVomAmt_.Main
 
     // The state slots start at library defaults before the children are attached: empty paths,
     // empty spreads, false flags and zero opacity.
-    __slot_Vt2Ed9JSQWRLRCqa07Bwqm = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+    CurrentPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
     // Recording starts off, so no file is written until the record toggle changes this.
     IsRecording = false;
     // Opacity starts at 0 and only changes when later update code sets it.
     Opacity = 0;
-    __slot_E8hA4CICWHTOW5AjCSEHbE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
+    Entries = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
     IsEnabled = false;
     OutputPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-    __slot_AbSCtekdPE6Nkr2ATTkn3j = false;
-    __slot_Dl61WF8ZDDiOzur3VKsa9k = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-    __slot_M9et4JaFf9rMuurNRYqUon = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+    IsTriggered = false;
+    RecordingFolder = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+    RecordingFile = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
     // Path groups and their flags are separate spreads that start empty together. Code that pairs
     // them by index finds no entries until both are filled.
     PathGroups = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.IO.Path>>();
     PathFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
-    __cp_MY3M6GSoSihOtsdI9TrC0b = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
+    ItemElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
     NodeNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.String>();
     NodeFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Boolean>();
     NodeIndices = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<System.Int32>();
     // The pin groups for inputs and layers start empty rather than null, so a first update that
     // reads them sees no items instead of failing.
-    __pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
-    __pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-    __pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-    __pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-    __pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-    __pin_group_Input_In_SVMDPHhRIuaM482cbu69ey = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+    RowElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
+    PlayerPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
+    RecorderPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
+    MainGroupLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+    ShadowGroupLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+    LiveAudioLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
     // Fields are assigned only after every child above was created. If any Create call throws,
     // this instance keeps none of the new children and its earlier field values stay as they were.
     MainCanvas = mainCanvas;
@@ -135,7 +135,7 @@ namespace _RekorderVomAmt_.Main
     Output = output;
     // Some children are kept in generated backing fields rather than named properties. Code
     // reaching them must use those field names.
-    __p_VG8SOs6SNEMM3gLikG5aGX = audioPlayer;
+    Player = audioPlayer;
     RowStack = rowStack;
     ModeEdge = modeEdge;
     Folders = folders;
@@ -155,10 +155,10 @@ namespace _RekorderVomAmt_.Main
     ConditionTransform = conditionTransform;
     RowCanvas = rowCanvas;
     RowTransform = rowTransform;
-    __p_LhediWrWKo2P61d42eyrcr = windowState;
+    WindowStateQuery = windowState;
     WindowStateCommand = windowStateCommand;
-    __p_U8u6VLzZuJaNHChRFTOD5G = windowMode;
-    __p_GzVpksaCppoPlsUFT0sS8R = titleLabel;
+    WindowModeCommand = windowMode;
+    TitleLabel = titleLabel;
     SubtitleLabel = subtitleLabel;
     MainGroup = mainGroup;
     GroupTransform = groupTransform;
@@ -167,7 +167,7 @@ namespace _RekorderVomAmt_.Main
     // The loop lifetime, loop state and conditional value start as null and are set only once
     // update code runs. Reading them before that yields null.
     LoopLifetime = null;
-    __loop_LpyPgUFq5eaNKc3oKCWRmD = null;
+    ItemLoopLifetime = null;
     ConditionalValue = null;
     // This method fills in the current instance and returns it rather than a new object, so the
     // caller gets back the same reference it called on.

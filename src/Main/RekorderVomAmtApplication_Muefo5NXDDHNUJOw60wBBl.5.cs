@@ -22,7 +22,7 @@ namespace _RekorderVomAmt_.Main
         {
             var c = this;
 
-            __slot_Vt2Ed9JSQWRLRCqa07Bwqm = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            CurrentPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             // Recording is off until a toggle sets this, so a fresh instance never writes a WAV
             // file on its own.
             IsRecording = default(bool);
@@ -31,24 +31,24 @@ namespace _RekorderVomAmt_.Main
             Opacity = default(float);
             // Spreads start as the library's default empty spread, not null, so code reading
             // names, flags or indices before the first update sees zero items.
-            __slot_E8hA4CICWHTOW5AjCSEHbE = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
+            Entries = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             IsEnabled = default(bool);
             OutputPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-            __slot_AbSCtekdPE6Nkr2ATTkn3j = default(bool);
-            __slot_Dl61WF8ZDDiOzur3VKsa9k = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-            __slot_M9et4JaFf9rMuurNRYqUon = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            IsTriggered = default(bool);
+            RecordingFolder = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            RecordingFile = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             PathGroups = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Collections.Spread<VL.Lib.IO.Path>>();
             PathFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
-            __cp_MY3M6GSoSihOtsdI9TrC0b = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
+            ItemElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
             NodeNames = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             NodeFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             NodeIndices = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-            __pin_group_Input_In_ROsVcoxD8DiPHhf5pW53XG = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
-            __pin_group_Input_In_MqePinrBQ62P5z4rhbxNSr = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-            __pin_group_Input_In_LvwjwQX98JlLQSvPZw4rKz = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-            __pin_group_Input_In_HkLI6G7008bMgtVN0obqEZ = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __pin_group_Input_In_Sg858JeUWNjNZiFtQECL3k = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
-            __pin_group_Input_In_SVMDPHhRIuaM482cbu69ey = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+            RowElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I>();
+            PlayerPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
+            RecorderPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
+            MainGroupLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+            ShadowGroupLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
+            LiveAudioLayers = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Skia.ILayer>();
             RadioGroup = _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup.CreateDefault();
             MainCanvas = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
             MainTransform = _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b.CreateDefault();
@@ -60,7 +60,7 @@ namespace _RekorderVomAmt_.Main
             SecondAppPath = _CoreLibBasics_.System.Application.ApplicationPath_ShuYEpkkVg1LwRBozVImYu.CreateDefault();
             PrimaryImage = _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.CreateDefault();
             SecondaryImage = _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1.CreateDefault();
-            __loop_LpyPgUFq5eaNKc3oKCWRmD = null;
+            ItemLoopLifetime = null;
             ColumnStack = _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB.CreateDefault();
             ColumnPanel = _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C.CreateDefault();
             ColumnCanvas = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
@@ -74,7 +74,7 @@ namespace _RekorderVomAmt_.Main
             RowTransform = _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b.CreateDefault();
             RowEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr.CreateDefault();
             RowFlop = _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst.CreateDefault();
-            __p_VG8SOs6SNEMM3gLikG5aGX = _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.CreateDefault();
+            Player = _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV.CreateDefault();
             Input = _VL_Audio_.Audio.Source.AudioIn_FFS395946jvPxWmcddZxxi.CreateDefault();
             Recorder = _VL_Audio_.Audio.Sink.WavWriter_DeoVLcAZ5WdLs2i5i9GeGr.CreateDefault();
             // The layer widget is built with the adaptive implementation set for object, so it can
@@ -82,7 +82,7 @@ namespace _RekorderVomAmt_.Main
             Layer = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_U9BAoK4g7dbQK5fGtoPVCb<object>.CreateDefault<__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>();
             LayerCanvas = _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl.CreateDefault();
             TitleText = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.CreateDefault();
-            __p_GzVpksaCppoPlsUFT0sS8R = _VL_Skia_.Graphics.Skia.Layers.Text.TextLayer.CreateDefault();
+            TitleLabel = _VL_Skia_.Graphics.Skia.Layers.Text.TextLayer.CreateDefault();
             SubtitleText = _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN.CreateDefault();
             SubtitleLabel = _VL_Skia_.Graphics.Skia.Layers.Text.TextLayer.CreateDefault();
             MainGroup = _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy.CreateDefault();
@@ -102,8 +102,8 @@ namespace _RekorderVomAmt_.Main
             // The window nodes are created last and released last in Dispose, after the renderer,
             // so the window is changed only once nothing else is still drawing into it.
             WindowStateCommand = _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK.CreateDefault();
-            __p_U8u6VLzZuJaNHChRFTOD5G = _VL_CoreLib_Windows_.System.Windows.SetWindowMode_AMQAfEPV6P2OO4P09IyY5H.CreateDefault();
-            __p_LhediWrWKo2P61d42eyrcr = _VL_CoreLib_Windows_.System.Windows.WindowState_TXbwxGLVQe9QXZeFcq3TYX.CreateDefault();
+            WindowModeCommand = _VL_CoreLib_Windows_.System.Windows.SetWindowMode_AMQAfEPV6P2OO4P09IyY5H.CreateDefault();
+            WindowStateQuery = _VL_CoreLib_Windows_.System.Windows.WindowState_TXbwxGLVQe9QXZeFcq3TYX.CreateDefault();
             return c;
         }
 
@@ -125,7 +125,7 @@ namespace _RekorderVomAmt_.Main
             VL.Core.CompilationHelper.SafeDispose(SecondAppPath);
             VL.Core.CompilationHelper.SafeDispose(PrimaryImage);
             VL.Core.CompilationHelper.SafeDispose(SecondaryImage);
-            VL.Core.CompilationHelper.SafeDispose(__loop_LpyPgUFq5eaNKc3oKCWRmD);
+            VL.Core.CompilationHelper.SafeDispose(ItemLoopLifetime);
             VL.Core.CompilationHelper.SafeDispose(ColumnStack);
             VL.Core.CompilationHelper.SafeDispose(ColumnPanel);
             VL.Core.CompilationHelper.SafeDispose(ColumnCanvas);
@@ -139,7 +139,7 @@ namespace _RekorderVomAmt_.Main
             VL.Core.CompilationHelper.SafeDispose(RowTransform);
             VL.Core.CompilationHelper.SafeDispose(RowEdge);
             VL.Core.CompilationHelper.SafeDispose(RowFlop);
-            VL.Core.CompilationHelper.SafeDispose(__p_VG8SOs6SNEMM3gLikG5aGX);
+            VL.Core.CompilationHelper.SafeDispose(Player);
             // The audio input, the WAV writer and the audio output are released between the
             // graphics members rather than grouped at the end; moving them changes when recording
             // and playback stop relative to the display teardown.
@@ -148,7 +148,7 @@ namespace _RekorderVomAmt_.Main
             VL.Core.CompilationHelper.SafeDispose(Layer);
             VL.Core.CompilationHelper.SafeDispose(LayerCanvas);
             VL.Core.CompilationHelper.SafeDispose(TitleText);
-            VL.Core.CompilationHelper.SafeDispose(__p_GzVpksaCppoPlsUFT0sS8R);
+            VL.Core.CompilationHelper.SafeDispose(TitleLabel);
             VL.Core.CompilationHelper.SafeDispose(SubtitleText);
             VL.Core.CompilationHelper.SafeDispose(SubtitleLabel);
             VL.Core.CompilationHelper.SafeDispose(MainGroup);
@@ -166,8 +166,8 @@ namespace _RekorderVomAmt_.Main
             VL.Core.CompilationHelper.SafeDispose(Output);
             VL.Core.CompilationHelper.SafeDispose(MainRenderer);
             VL.Core.CompilationHelper.SafeDispose(WindowStateCommand);
-            VL.Core.CompilationHelper.SafeDispose(__p_U8u6VLzZuJaNHChRFTOD5G);
-            VL.Core.CompilationHelper.SafeDispose(__p_LhediWrWKo2P61d42eyrcr);
+            VL.Core.CompilationHelper.SafeDispose(WindowModeCommand);
+            VL.Core.CompilationHelper.SafeDispose(WindowStateQuery);
         }
 
         /// <summary>

@@ -11,11 +11,11 @@ namespace _RekorderVomAmt_.Main
             /// </summary>
             internal object CreateState()
             {
-                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = __fallback___336.MakeCurrentIfNone())
+                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = FallbackServices.MakeCurrentIfNone())
                 {
                     global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState __node;
                     __node = new global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState(Application.__GetContext__(), global::VL.Core.VLObject.NewIdentity());
-                    __node.Center = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+                    __node.StoredPosition = global::_CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
                     global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBounds;
                     globalBounds = global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3.Create(Application.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "IKRXy33cDhaT8kslTy7cVC", 312033u));
                     __node.GlobalBounds = globalBounds;
@@ -39,7 +39,7 @@ namespace _RekorderVomAmt_.Main
                 global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBounds;
                 global::Stride.Core.Mathematics.RectangleF bounds = default;
                 bool boundsValid = default;
-                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = __fallback___336.MakeCurrentIfNone())
+                using (global::VL.Core.ServiceRegistry.CurrentSubscription _subscription = FallbackServices.MakeCurrentIfNone())
                 {
                     s = global::VL.Core.CompilationHelper.Restore<global::_RekorderVomAmt_.Main.RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.LayoutState>(s_339, Application.__GetContext__());
                     // Bounds and boundsValid are filled by this call; bounds starts as the default
@@ -51,7 +51,7 @@ namespace _RekorderVomAmt_.Main
                     global::_RekorderVomAmt_.Main.DisplayWav_TishnHdsvLRLNlyVIDyLFP wavDisplay;
                     global::VL.Skia.ILayer wavLayer;
                     // IsActive is passed twice, in two argument slots of the waveform node.
-                    wavDisplay = s.WavDisplay.Update(OutputPath, IsActive, Position, IsReady, Time_Written_333, IsActive, out wavLayer);
+                    wavDisplay = s.WavDisplay.Update(OutputPath, IsActive, Position, IsReady, TimeWritten, IsActive, out wavLayer);
                     global::Stride.Core.Mathematics.Vector2 topLeft = bounds.TopLeft;
                     float rotation = 0f;
                     global::_VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b transform;
@@ -60,8 +60,8 @@ namespace _RekorderVomAmt_.Main
                     // corner with no rotation. For bounds at (10, 20) with size 300 by 100, the
                     // layer is placed at (10, 20) and scaled by (300, 100).
                     transform = s.Transform.Update(wavLayer, size, rotation, topLeft, out result);
-                    // Center is kept in the state only so that a changed position counts as a
-                    // change in the comparison below.
+                    // The center is kept in the state (StoredPosition) only so that a changed
+                    // position counts as a change in the comparison below.
                     global::Stride.Core.Mathematics.Vector2 center = bounds.Center;
                     if (s.__GetContext__().IsImmutable)
                     {
@@ -70,7 +70,7 @@ namespace _RekorderVomAmt_.Main
                         // unchanged only if every node is the same instance and the center is
                         // equal; otherwise a copy is built so earlier holders of the old state
                         // never see it change.
-                        if ((object)globalBounds == (object)s.GlobalBounds && (object)wavDisplay == (object)s.WavDisplay && (object)transform == (object)s.Transform && !(center != s.Center))
+                        if ((object)globalBounds == (object)s.GlobalBounds && (object)wavDisplay == (object)s.WavDisplay && (object)transform == (object)s.Transform && !(center != s.StoredPosition))
                         {
                             __s = s;
                         }
@@ -80,7 +80,7 @@ namespace _RekorderVomAmt_.Main
                             __s.GlobalBounds = globalBounds;
                             __s.WavDisplay = wavDisplay;
                             __s.Transform = transform;
-                            __s.Center = center;
+                            __s.StoredPosition = center;
                         }
                         s = __s;
                     }
@@ -91,7 +91,7 @@ namespace _RekorderVomAmt_.Main
                         s.GlobalBounds = globalBounds;
                         s.WavDisplay = wavDisplay;
                         s.Transform = transform;
-                        s.Center = center;
+                        s.StoredPosition = center;
                     }
                     return global::System.Tuple.Create<object, global::VL.Skia.ILayer>(s, result);
                 }

@@ -6,12 +6,8 @@ namespace _RekorderVomAmt_.Main
     using System.Windows.Forms;
     using VL.Core;
     using VL.Lib.Basics.Imaging;
-    using VL.Lib.Basics.Video;
     using VL.Lib.Collections;
-    using VL.Lib.Control;
-    using VL.Lib.Model;
     using VL.Lib.Mathematics;
-    using VL.Lib.Reactive;
     using VL.Lib.Runtime;
     using Stride.Core.Mathematics;
     
