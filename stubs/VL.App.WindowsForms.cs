@@ -27,7 +27,8 @@ namespace VL.App.WindowsForms
             var services = new ServiceRegistry();
             using (services.MakeCurrentIfNone())
             {
-                InitializeAssembly(Assembly.GetEntryAssembly() ?? typeof(T).Assembly, new Factory());
+                // The application's assembly is the entry assembly of the program.
+                InitializeAssembly(typeof(T).Assembly, new Factory());
                 app = create(new NodeContext(null, "", services));
                 app = update(app);
                 var window = Application.OpenForms.Cast<Form>().LastOrDefault();
