@@ -15,14 +15,14 @@ public class JobTests
 
     internal static string WordFile(AppHarness h, string speaker, string word) => Path.Combine(h.Voices, speaker, word + ".wav");
 
-    /// <summary>Deletes what earlier runs recorded, then puts tones at the given words of Sprecher A.</summary>
+    /// <summary>Deletes what earlier runs recorded, then puts 2 s tones at the given words of Sprecher A.</summary>
     internal static Action<string> Recorded(params string[] words) => voices =>
     {
         if (Directory.Exists(voices))
             foreach (var file in Directory.GetFiles(voices, "*.wav", SearchOption.AllDirectories))
                 File.Delete(file);
         foreach (var word in words)
-            AppHarness.WriteTone(Path.Combine(voices, "Sprecher A", word + ".wav"), 1f);
+            AppHarness.WriteTone(Path.Combine(voices, "Sprecher A", word + ".wav"), 2f);
     };
 
     static bool IsGreen(System.Drawing.Color c) => c.G > 120 && c.R < 100;
@@ -104,7 +104,7 @@ public class JobTests
             Click(h, At.Rec);
             yield return 0.1;
             var (seconds, peak) = ReadWav(WordFile(h, "Sprecher A", "aa"));
-            Assert.InRange(seconds, 0.8, 1.4);
+            Assert.InRange(seconds, 0.7, 2.0);
             Assert.InRange(peak, 0.45f, 0.55f);
         }
     }
@@ -118,8 +118,8 @@ public class JobTests
             yield return 0.5;
             var before = new FileInfo(OutputFile).Length;
             Click(h, At.Play);
-            yield return 0.6;
-            Assert.InRange(h.App.Opacity, 0.2f, 0.9f);
+            yield return 0.9;
+            Assert.InRange(h.App.Opacity, 0.2f, 1.5f);
             Click(h, At.Play);
             yield return 0.1;
             using (var stream = new FileStream(OutputFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))

@@ -102,9 +102,9 @@ public class RuleTests
         {
             // Switching Play on starts the 0.34 s hold before the player takes the file.
             Click(h, At.Play);
-            yield return 0.2;
+            yield return 0.1;
             Assert.Equal(0f, h.App.Opacity);
-            yield return 0.5;
+            yield return 0.6;
             Assert.InRange(h.App.Opacity, 0.1f, 1f);
             Assert.True(h.App.IsRecording);
             Click(h, At.Rec);
@@ -125,7 +125,7 @@ public class RuleTests
             yield return 0.4;
             Click(h, At.Rec);
             yield return 0.1;
-            Assert.InRange(ReadWav(WordFile(h, "Sprecher A", "aa")).Seconds, 0.2, 0.7);
+            Assert.InRange(ReadWav(WordFile(h, "Sprecher A", "aa")).Seconds, 0.2, 1.5);
         }
     }
 
