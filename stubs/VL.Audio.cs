@@ -774,7 +774,7 @@ namespace _VL_Audio_.Audio.SettingsUI
         /// <summary>Draws the settings as text lines in DIPTopLeft units (1 unit = 1 pixel).</summary>
         sealed class SettingsLayer : ILayer
         {
-            static readonly SKTypeface typeface = SKTypeface.FromFamilyName("DejaVu Sans");
+            static readonly SKTypeface typeface = VL.Skia.Typefaces.Get("Arial", SKTypefaceStyle.Normal);
 
             internal StylesCore_R Styles = StylesCore_R.Default;
 

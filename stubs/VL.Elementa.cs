@@ -247,8 +247,7 @@ namespace _VL_Elementa_Core_.Elementa.Core.Advanced
     /// <summary>How the widgets look: dark box, light outline, white label; highlighted when on or selected.</summary>
     internal static class Look
     {
-        static readonly SKTypeface Typeface = new[] { "Arial", "Liberation Sans", "DejaVu Sans" }
-            .Select(family => SKFontManager.Default.MatchFamily(family)).FirstOrDefault(typeface => typeface != null) ?? SKTypeface.Default;
+        static readonly SKTypeface Typeface = VL.Skia.Typefaces.Get("Arial", SKTypefaceStyle.Normal);
         static readonly SKColor Fill = new SKColor(0x38, 0x38, 0x38);
         static readonly SKColor Highlight = new SKColor(0x3d, 0x7e, 0xc4);
         static readonly SKColor Outline = new SKColor(0xc8, 0xc8, 0xc8);
