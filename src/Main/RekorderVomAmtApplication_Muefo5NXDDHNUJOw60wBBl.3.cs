@@ -1483,8 +1483,8 @@ namespace _RekorderVomAmt_.Main
                                 liveGroupOption = false;
                                 liveGroupEnabled = true;
                                 liveGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(LiveAudioLayers,3);
-                                liveGroupBuilder.Add(conditionTransformed);
                                 liveGroupBuilder.Add(contentLayer);
+                                liveGroupBuilder.Add(conditionTransformed);
                                 liveGroupBuilder.Add(liveAudioTransformed);
                                 liveGroupLayers = liveGroupBuilder.Commit();
                                 liveGroupNext = LiveAudioGroup
