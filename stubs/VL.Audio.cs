@@ -656,7 +656,7 @@ namespace _VL_Audio_.Audio.Utils
                 rms = new Spread<Spread<float>>(channels.Select(data => Chunks(data, Rms)).ToArray());
         }
 
-        static float Peak(float[] data, int from, int to)
+        internal static float Peak(float[] data, int from, int to)
         {
             var peak = 0f;
             for (int i = from; i < to; i++)
@@ -709,10 +709,8 @@ namespace _VL_Audio_.Audio.Analysis
         {
             if (input == null)
                 return;
-            var peak = 0f;
-            foreach (var sample in input.Read())
-                peak = Math.Max(peak, Math.Abs(sample));
-            level = Math.Min(1f, peak);
+            var samples = input.Read();
+            level = Utils.WaveForm_UHY2POUv9zrO2PVQoZ0zio.Peak(samples, 0, samples.Length);
         }
 
         public void Dispose() => AudioEngine.Remove(this);
