@@ -74,7 +74,7 @@ public class JobTests
         IEnumerable Steps(AppHarness h)
         {
             yield return 0.1;
-            Assert.Equal(23, h.App.NodeNames.Count());
+            Assert.Equal(23, h.App.WordNames.Count());
             Assert.False(IsGreen(h.Pixel(At.Icon(0).Item1, At.Icon(0).Item2)));
             Assert.True(IsGreen(h.Pixel(At.Icon(1).Item1, At.Icon(1).Item2)));
         }
@@ -89,7 +89,7 @@ public class JobTests
             Click(h, At.Word(3));
             yield return 0.1;
             Assert.Equal(WordFile(h, "Sprecher A", "schelle"), (string)h.App.CurrentPath);
-            Assert.Equal(new[] { 3 }, h.App.NodeFlags.Select((selected, i) => selected ? i : -1).Where(i => i >= 0));
+            Assert.Equal(new[] { 3 }, h.App.WordSelectedFlags.Select((selected, i) => selected ? i : -1).Where(i => i >= 0));
         }
     }
 
@@ -119,7 +119,7 @@ public class JobTests
             var before = new FileInfo(OutputFile).Length;
             Click(h, At.Play);
             yield return 0.9;
-            Assert.InRange(h.App.Opacity, 0.2f, 1.5f);
+            Assert.InRange(h.App.PlayerPosition, 0.2f, 1.5f);
             Click(h, At.Play);
             yield return 0.1;
             using (var stream = new FileStream(OutputFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
@@ -140,11 +140,11 @@ public class JobTests
         IEnumerable Steps(AppHarness h)
         {
             yield return 0.1;
-            Assert.True(h.App.PathFlags.First());
+            Assert.True(h.App.PathExists.First());
             Click(h, At.Del);
             yield return 0.1;
             Assert.False(File.Exists(WordFile(h, "Sprecher A", "aa")));
-            Assert.False(h.App.PathFlags.First());
+            Assert.False(h.App.PathExists.First());
         }
     }
 
@@ -185,7 +185,7 @@ public class JobTests
             var scene = h.Pixel(0.3f, 0.2f);
             Click(h, At.AudioSettings);
             yield return 0.1;
-            Assert.NotNull(h.App.ConditionalValue);
+            Assert.NotNull(h.App.SettingsPanelState);
             Assert.NotEqual(scene, h.Pixel(0.3f, 0.2f));
             Click(h, At.AudioSettings);
             yield return 0.1;

@@ -103,14 +103,14 @@ public class RuleTests
             // Switching Play on starts the 0.34 s hold before the player takes the file.
             Click(h, At.Play);
             yield return 0.1;
-            Assert.Equal(0f, h.App.Opacity);
+            Assert.Equal(0f, h.App.PlayerPosition);
             yield return 0.6;
-            Assert.InRange(h.App.Opacity, 0.1f, 1f);
-            Assert.True(h.App.IsRecording);
+            Assert.InRange(h.App.PlayerPosition, 0.1f, 1f);
+            Assert.True(h.App.IsPlaying);
             Click(h, At.Rec);
             yield return 0.3;
-            Assert.False(h.App.IsRecording);
-            Assert.Equal(0f, h.App.Opacity);
+            Assert.False(h.App.IsPlaying);
+            Assert.Equal(0f, h.App.PlayerPosition);
             Click(h, At.Rec);
         }
     }

@@ -46,31 +46,31 @@ namespace _RekorderVomAmt_.Main
             
             internal PathGroup __WITH__(VL.Lib.Collections.Spread<VL.Lib.IO.Path> paths)
             {
-                PathGroup c = this;
+                PathGroup result = this;
                 // There are two update modes. An immutable context never touches this instance and
                 // returns either it or a fresh copy. A mutable context overwrites the field in
                 // place and returns this same object, so callers must always use the return value.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    PathGroup l0;
+                    PathGroup updated;
                     // This is a reference check, not a content check. A new Spread holding the
                     // same paths still yields a new PathGroup when the context is immutable.
                     if (object.ReferenceEquals(paths, this.Paths))
                     {
-                        l0 = c;
+                        updated = result;
                     }
                     else
                     {
-                        l0 = new PathGroup(this);
-                        l0.Paths = paths;
+                        updated = new PathGroup(this);
+                        updated.Paths = paths;
                     }
-                    c = l0;
+                    result = updated;
                 }
                 else
                 {
                     this.Paths = paths;
                 }
-                return c;
+                return result;
             }
         }
         
@@ -146,33 +146,33 @@ namespace _RekorderVomAmt_.Main
             
             internal ChoiceItem __WITH__(global::_VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO inputField, global::_VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C selection, global::_VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT stackLayout, global::_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget thumbnail, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I> inputFieldComponents, VL.Lib.Collections.Spread<VL.Lib.Basics.Imaging.IImage> thumbnailImages, VL.Lib.Collections.Spread<global::_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> stackElements)
             {
-                ChoiceItem c = this;
+                ChoiceItem result = this;
                 // Same two-mode rule as in PathGroup. Callers must keep the returned ChoiceItem,
                 // because in an immutable context the receiver itself stays unchanged.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    ChoiceItem l0;
+                    ChoiceItem updated;
                     // In an immutable context a new ChoiceItem is made only if at least one of the
                     // seven values is a different reference. Equal but separate Spreads or widgets
                     // still count as a change and produce a copy.
                     if ((object.ReferenceEquals(inputField, this.InputField) && (object.ReferenceEquals(selection, this.Selection) && (object.ReferenceEquals(stackLayout, this.StackLayout) && (object.ReferenceEquals(thumbnail, this.Thumbnail) && (object.ReferenceEquals(inputFieldComponents, this.InputFieldComponents) && (object.ReferenceEquals(thumbnailImages, this.ThumbnailImages) && object.ReferenceEquals(stackElements, this.StackElements))))))))
                     {
-                        l0 = c;
+                        updated = result;
                     }
                     else
                     {
                         // The copy starts from the current member values, and then every member is
                         // set from the arguments, so unchanged members keep their references.
-                        l0 = new ChoiceItem(this);
-                        l0.InputField = inputField;
-                        l0.Selection = selection;
-                        l0.StackLayout = stackLayout;
-                        l0.Thumbnail = thumbnail;
-                        l0.InputFieldComponents = inputFieldComponents;
-                        l0.ThumbnailImages = thumbnailImages;
-                        l0.StackElements = stackElements;
+                        updated = new ChoiceItem(this);
+                        updated.InputField = inputField;
+                        updated.Selection = selection;
+                        updated.StackLayout = stackLayout;
+                        updated.Thumbnail = thumbnail;
+                        updated.InputFieldComponents = inputFieldComponents;
+                        updated.ThumbnailImages = thumbnailImages;
+                        updated.StackElements = stackElements;
                     }
-                    c = l0;
+                    result = updated;
                 }
                 else
                 {
@@ -184,7 +184,7 @@ namespace _RekorderVomAmt_.Main
                     this.ThumbnailImages = thumbnailImages;
                     this.StackElements = stackElements;
                 }
-                return c;
+                return result;
             }
         }
         
@@ -245,30 +245,30 @@ namespace _RekorderVomAmt_.Main
             
             internal LayoutState __WITH__(global::_VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBounds, DisplayWav_TishnHdsvLRLNlyVIDyLFP wavDisplay, global::_VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b transform, Stride.Core.Mathematics.Vector2 storedPosition)
             {
-                LayoutState c = this;
+                LayoutState result = this;
                 // Same two-mode rule. In an immutable context the receiver stays as it was and any
                 // change comes back as a new LayoutState.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    LayoutState l0;
+                    LayoutState updated;
                     // StoredPosition is a Vector2 struct, so it is compared by value while the
                     // other three members are compared by reference. Writing back an equal
                     // position therefore never forces a copy.
                     if ((object.ReferenceEquals(globalBounds, this.GlobalBounds) && (object.ReferenceEquals(wavDisplay, this.WavDisplay) && (object.ReferenceEquals(transform, this.Transform) && storedPosition == this.StoredPosition))))
                     {
-                        l0 = c;
+                        updated = result;
                     }
                     else
                     {
                         // All four members are assigned after the copy, so the result always
                         // reflects exactly the arguments that were passed in.
-                        l0 = new LayoutState(this);
-                        l0.GlobalBounds = globalBounds;
-                        l0.WavDisplay = wavDisplay;
-                        l0.Transform = transform;
-                        l0.StoredPosition = storedPosition;
+                        updated = new LayoutState(this);
+                        updated.GlobalBounds = globalBounds;
+                        updated.WavDisplay = wavDisplay;
+                        updated.Transform = transform;
+                        updated.StoredPosition = storedPosition;
                     }
-                    c = l0;
+                    result = updated;
                 }
                 else
                 {
@@ -277,7 +277,7 @@ namespace _RekorderVomAmt_.Main
                     this.Transform = transform;
                     this.StoredPosition = storedPosition;
                 }
-                return c;
+                return result;
             }
         }
         
@@ -333,24 +333,24 @@ namespace _RekorderVomAmt_.Main
             
             internal SettingsPanel __WITH__(global::_VL_Audio_.Audio.SettingsUI.SettingsUI_E4CaUb12dXDLkx8NQmKDeb userInterface, global::_VL_Audio_.Audio.SettingsUI.DefaultStyles_ICuwpI4fqL0QJ0YeCgSw9r styles, global::_VL_Skia_.Graphics.Skia.Panel_TzULq0vXArnMl5w42l5DlL mainPanel)
             {
-                SettingsPanel c = this;
+                SettingsPanel result = this;
                 // Same two-mode rule. In a mutable context all three fields are overwritten
                 // together on this instance.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    SettingsPanel l0;
+                    SettingsPanel updated;
                     if ((object.ReferenceEquals(userInterface, this.UserInterface) && (object.ReferenceEquals(styles, this.Styles) && object.ReferenceEquals(mainPanel, this.MainPanel))))
                     {
-                        l0 = c;
+                        updated = result;
                     }
                     else
                     {
-                        l0 = new SettingsPanel(this);
-                        l0.UserInterface = userInterface;
-                        l0.Styles = styles;
-                        l0.MainPanel = mainPanel;
+                        updated = new SettingsPanel(this);
+                        updated.UserInterface = userInterface;
+                        updated.Styles = styles;
+                        updated.MainPanel = mainPanel;
                     }
-                    c = l0;
+                    result = updated;
                 }
                 else
                 {
@@ -358,7 +358,7 @@ namespace _RekorderVomAmt_.Main
                     this.Styles = styles;
                     this.MainPanel = mainPanel;
                 }
-                return c;
+                return result;
             }
         }
         
@@ -366,10 +366,10 @@ namespace _RekorderVomAmt_.Main
         {
             public VL.Core.ServiceRegistry FallbackServices;
             public RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl Application;
-            public global::VL.Lib.IO.Path OutputPath;
-            public bool IsActive;
-            public float Position;
-            public bool IsReady;
+            public global::VL.Lib.IO.Path WaveformPath;
+            public bool RecordOn;
+            public float PlayerPosition;
+            public bool PlayOn;
             public float TimeWritten;
             
             public LayerRenderer()

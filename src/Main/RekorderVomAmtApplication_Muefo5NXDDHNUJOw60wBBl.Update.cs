@@ -1,16 +1,16 @@
 using System;
 using System.Windows.Forms;
-using str_ApplicationPath = _CoreLibBasics_.System.Application.ApplicationPath_ShuYEpkkVg1LwRBozVImYu;
-using str_AudioSignal = VL.Audio.AudioSignal;
-using str_Enumerator_2 = System.ReadOnlySpan<string>.Enumerator;
-using str_Enumerator_3 = System.ReadOnlySpan<bool>.Enumerator;
-using str_IElementum_I = _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I;
-using str_Transform = _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b;
-using str_MonoFlop_21 = _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst;
-using str_TogEdge_20 = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr;
-using str_Par = VL.Skia.SkiaRenderer;
-using str_ = VL.Skia.CommonSpace;
-using str_Iterator = VL.Lib.Runtime.ImmutableLifetimeManager.Iterator;
+using ApplicationPath = _CoreLibBasics_.System.Application.ApplicationPath_ShuYEpkkVg1LwRBozVImYu;
+using AudioSignal = VL.Audio.AudioSignal;
+using StringEnumerator = System.ReadOnlySpan<string>.Enumerator;
+using BoolEnumerator = System.ReadOnlySpan<bool>.Enumerator;
+using IElementum_I = _VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I;
+using TransformSRT = _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b;
+using MonoFlop = _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst;
+using TogEdge = _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr;
+using SkiaRenderer = VL.Skia.SkiaRenderer;
+using CommonSpace = VL.Skia.CommonSpace;
+using LoopIterator = VL.Lib.Runtime.ImmutableLifetimeManager.Iterator;
 
 namespace _RekorderVomAmt_.Main
 {
@@ -21,40 +21,39 @@ namespace _RekorderVomAmt_.Main
     {
         public RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl Update()
         {
-            VL.Lib.IO.Path OutputPath;
-            float Position = default(float);
-            float TimeWritten = default(float);
-            VL.Lib.Collections.Spread<string> folderNames =  Labels;
-            bool mainCanvasEnabled =  RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl.IsActive;
-            Stride.Core.Mathematics.Vector2 padding =  Padding;
+            VL.Lib.IO.Path waveformPath;
+            float playerPosition = default(float);
+            float timeWritten = default(float);
+            VL.Lib.Collections.Spread<string> folderNames =  SpeakerNames;
+            bool radioCanvasEnabled =  RadioCanvasEnabled;
+            Stride.Core.Mathematics.Vector2 columnTranslation =  ColumnTranslation;
             string hintText =  HintText;
             VL.Lib.Collections.Spread<string> fileNames =  FileNames;
-            string statusText =  StatusText;
-            Stride.Core.Mathematics.Vector2 subtitlePosition =  GroupOffset;
-            Stride.Core.Mathematics.Vector2 panelSize =  PanelSize;
-            Stride.Core.Mathematics.Vector2 liveAudioPosition =  PanelOffset;
-            float playerSetting1 =  Scale;
-            float playerSetting2 =  Rotation;
-            Stride.Core.Mathematics.Vector2 radioPosition =  RenderPosition;
-            Stride.Core.Mathematics.Vector2 radioSize =  RenderSize;
+            string voicesFolder =  VoicesFolder;
+            Stride.Core.Mathematics.Vector2 subtitlePosition =  SubtitlePosition;
+            Stride.Core.Mathematics.Vector2 liveAudioSize =  LiveAudioSize;
+            Stride.Core.Mathematics.Vector2 liveAudioPosition =  LiveAudioPosition;
+            float playerVolume =  PlayerVolume;
+            float playerSpeed =  PlayerSpeed;
+            Stride.Core.Mathematics.Vector2 radioPosition =  RadioPosition;
+            Stride.Core.Mathematics.Vector2 radioSize =  RadioSize;
             string windowCaption =  WindowTitle;
-            bool isMuted =  IsMuted;
+            bool isVisible =  IsVisible;
             FormBorderStyle borderStyle =  BorderStyle;
-            bool windowOption1 =  IsCompact;
-            bool windowOption2 =  IsExpanded;
-            string errorText =  ErrorText;
-            Stride.Core.Mathematics.Vector2 buttonSize =  ContentPosition;
-            string recordText =  Caption;
-            Stride.Core.Mathematics.Vector2 columnSize =  StackSpacing;
+            bool maximizeBox =  MaximizeBox;
+            bool minimizeBox =  MinimizeBox;
+            string settingsToggleText =  SettingsToggleText;
+            Stride.Core.Mathematics.Vector2 buttonSize =  ButtonSize;
+            string playText =  PlayText;
+            Stride.Core.Mathematics.Vector2 columnSize =  ColumnSize;
             Elementa.AxisConstraint axisConstraint =  Constraint;
-            Stride.Core.Mathematics.Vector2 layerSize =  LayerSize;
-            VL.Lib.Mathematics.RectangleAnchor contentAnchor =  ContentAnchor;
-            Stride.Core.Mathematics.Vector2 textOffset =  TextOffset;
-            string bangText =  ModeText;
-            string title =  Title;
-            string primaryImageName =  RecordingName;
-            string secondaryImageName =  AppFolderName;
-            VL.Lib.Collections.Spread<string> radioLabels =  folderNames;
+            Stride.Core.Mathematics.Vector2 waveformSize =  WaveformSize;
+            VL.Lib.Mathematics.RectangleAnchor waveformAnchor =  WaveformAnchor;
+            Stride.Core.Mathematics.Vector2 waveformPosition =  WaveformPosition;
+            string deleteText =  DeleteText;
+            string recordText =  RecordText;
+            string checkmarkIconFile =  CheckmarkIconFile;
+            string emptyIconFile =  EmptyIconFile;
             // The radio group lists one button per folder name. Its count and labels are set each
             // frame so they follow changes to the folder list.
             VL.Lib.Mathematics.RectangleAnchor radioAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
@@ -65,7 +64,7 @@ namespace _RekorderVomAmt_.Main
                     .SetPositionSize(radioPosition, radioSize, radioAnchor);
             }
             int labelCount;
-            _VL_Collections_.Collections.Spread._Operations_.Count<string>(radioLabels, out labelCount);
+            _VL_Collections_.Collections.Spread._Operations_.Count<string>(folderNames, out labelCount);
             int applyCount = 1;
             _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup radioCounted = radioPlaced;
             if (applyCount != 0) {
@@ -76,29 +75,29 @@ namespace _RekorderVomAmt_.Main
             _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup radioLabeled = radioCounted;
             if (applyLabels != 0) {
                 radioLabeled = radioCounted
-                    .SetLabels(radioLabels);
+                    .SetLabels(folderNames);
             }
-            str_IElementum_I radioWidget = default(str_IElementum_I);
+            IElementum_I radioWidget = default(IElementum_I);
             _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup radioWithWidget = radioLabeled
                 .GetWidget(
                     ref radioWidget);
-            int applyMainInput = 1;
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl mainCanvasInput = MainCanvas;
-            if (applyMainInput != 0) {
-                mainCanvasInput = MainCanvas
+            int applyRadioCanvasInput = 1;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl radioCanvasInput = RadioCanvas;
+            if (applyRadioCanvasInput != 0) {
+                radioCanvasInput = RadioCanvas
                     .SetInput(radioWidget);
             }
-            int applyMainUpdate = 1;
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl mainCanvasUpdated = mainCanvasInput;
-            if (applyMainUpdate != 0) {
-                mainCanvasUpdated = mainCanvasInput
-                    .Update(mainCanvasEnabled);
+            int applyRadioCanvasUpdate = 1;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl radioCanvasUpdated = radioCanvasInput;
+            if (applyRadioCanvasUpdate != 0) {
+                radioCanvasUpdated = radioCanvasInput
+                    .Update(radioCanvasEnabled);
             }
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl mainCanvasNext;
-            VL.Skia.ILayer mainLayer;
-            mainCanvasNext = mainCanvasUpdated
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl radioCanvasNext;
+            VL.Skia.ILayer radioLayer;
+            radioCanvasNext = radioCanvasUpdated
                 .GetLayer(
-                    out mainLayer);
+                    out radioLayer);
             _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup radioNext;
             int selectedFolder;
             // The selected radio index is read after the widget has been mounted in the canvas,
@@ -106,27 +105,26 @@ namespace _RekorderVomAmt_.Main
             radioNext = radioWithWidget
                 .GetValue(
                     out selectedFolder);
-            Stride.Core.Mathematics.Vector2 mainScale =  MainScale;
-            float mainRotation =  0f;
-            Stride.Core.Mathematics.Vector2 mainTranslation =  MainTranslation;
-            str_Transform mainTransformNext;
-            VL.Skia.ILayer mainTransformed;
-            mainTransformNext = MainTransform
+            Stride.Core.Mathematics.Vector2 radioScale =  RadioScale;
+            float radioRotation =  0f;
+            Stride.Core.Mathematics.Vector2 radioTranslation =  RadioTranslation;
+            TransformSRT radioTransformNext;
+            VL.Skia.ILayer radioTransformed;
+            radioTransformNext = RadioTransform
                 .Update(
-                    mainLayer, 
-                    mainScale, 
-                    mainRotation, 
-                    mainTranslation, 
-                    out mainTransformed);
-            str_ApplicationPath appPathNext;
+                    radioLayer, 
+                    radioScale, 
+                    radioRotation, 
+                    radioTranslation, 
+                    out radioTransformed);
+            ApplicationPath appPathNext;
             string appDirectory = default(string);
             appPathNext = AppPath
                 .Update(
                     ref appDirectory);
-            // The two strings are joined with no separator added. statusText must carry any
-            // leading separator itself; for example, "C:\App\" plus "Takes" gives "C:\App\Takes".
-            VL.Lib.IO.Path baseFolder = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(appDirectory, statusText));
-            System.Collections.Generic.IEnumerable<string> folderList =  folderNames;
+            // The two strings are joined with no separator added. The application folder ends in
+            // one, so "C:\App\" plus "Voices\" gives "C:\App\Voices\".
+            VL.Lib.IO.Path baseFolder = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(appDirectory, voicesFolder));
             FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht foldersNext;
             VL.Lib.Collections.Spread<bool> folderExists;
             VL.Lib.Collections.Spread<VL.Lib.IO.Path> folderPaths;
@@ -134,88 +132,88 @@ namespace _RekorderVomAmt_.Main
             foldersNext = Folders
                 .Update(
                     baseFolder, 
-                    folderList, 
+                    folderNames, 
                     out folderExists, 
                     out folderPaths);
-            VL.Lib.Runtime.ImmutableLifetimeManager pathLoop = LoopLifetime ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
-            str_Iterator pathIterator = pathLoop.GetIterator(base.__GetContext__());
+            VL.Lib.Runtime.ImmutableLifetimeManager pathLoop = PathLoopLifetime ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
+            LoopIterator pathIterator = pathLoop.GetIterator(base.__GetContext__());
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Lib.Collections.Spread<VL.Lib.IO.Path>> pathGroupsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Collections.Spread<VL.Lib.IO.Path>>(PathGroups,16);
             VL.Lib.Collections.Spread<VL.Lib.Collections.Spread<VL.Lib.IO.Path>> pathGroups;
             VL.Lib.Collections.Spread<VL.Lib.IO.Path> emptyPaths, selectedPaths;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<bool> pathFlagsBuilder;
-            VL.Lib.Collections.Spread<bool> pathFlags;
-            str_ApplicationPath secondAppPathNext;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<bool> pathExistsBuilder;
+            VL.Lib.Collections.Spread<bool> pathExists;
+            ApplicationPath secondAppPathNext;
             string secondAppDirectory = default(string);
-            VL.Lib.IO.Path primaryImagePath, primaryImageFile;
-            bool primaryReload;
-            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 primaryImageNext;
-            SkiaSharp.SKImage primarySkImage;
-            VL.Lib.Basics.Imaging.IImage primaryImage;
-            VL.Lib.IO.Path secondaryImagePath, secondaryImageFile;
-            bool secondaryReload;
-            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 secondaryImageNext;
-            SkiaSharp.SKImage secondarySkImage;
-            VL.Lib.Basics.Imaging.IImage secondaryImage;
-            str_Enumerator_2 nameEnumerator;
-            str_Enumerator_3 flagEnumerator;
+            VL.Lib.IO.Path checkmarkIconPath;
+            bool checkmarkReload;
+            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 checkmarkIconNext;
+            SkiaSharp.SKImage checkmarkSkImage;
+            VL.Lib.Basics.Imaging.IImage checkmarkImage;
+            VL.Lib.IO.Path emptyIconPath;
+            bool emptyReload;
+            _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 emptyIconNext;
+            SkiaSharp.SKImage emptySkImage;
+            VL.Lib.Basics.Imaging.IImage emptyImage;
+            StringEnumerator nameEnumerator;
+            BoolEnumerator flagEnumerator;
             VL.Lib.Runtime.ImmutableLifetimeManager itemLoop;
-            str_Iterator itemIterator;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<str_IElementum_I> itemsBuilder;
-            VL.Lib.Collections.Spread<str_IElementum_I> items;
+            LoopIterator itemIterator;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<IElementum_I> itemsBuilder;
+            VL.Lib.Collections.Spread<IElementum_I> items;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<string> namesBuilder;
-            VL.Lib.Collections.Spread<string> nodeNames;
+            VL.Lib.Collections.Spread<string> wordNames;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<bool> flagsBuilder;
-            VL.Lib.Collections.Spread<bool> nodeFlags;
+            VL.Lib.Collections.Spread<bool> wordSelectedFlags;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<int> indicesBuilder;
-            VL.Lib.Collections.Spread<int> nodeIndices;
+            VL.Lib.Collections.Spread<int> wordIndices;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB columnStackInput;
             float columnMargin;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB columnStackMargin, columnStackNext;
-            str_IElementum_I columnElement = default(str_IElementum_I);
+            IElementum_I columnElement = default(IElementum_I);
             _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C columnPanelInput;
             Stride.Core.Mathematics.Vector2 columnPosition;
             VL.Lib.Mathematics.RectangleAnchor columnAnchor;
             _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C columnPanelPlaced, columnPanelUpdated, columnPanelNext;
-            str_IElementum_I columnPanelElement;
+            IElementum_I columnPanelElement;
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl columnCanvasInput;
             bool columnCanvasEnabled;
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl columnCanvasUpdated, columnCanvasNext;
             VL.Skia.ILayer columnLayer;
             Stride.Core.Mathematics.Vector2 columnScale;
             float columnRotation;
-            str_Transform columnTransformNext;
+            TransformSRT columnTransformNext;
             VL.Skia.ILayer columnTransformed;
-            Stride.Core.Mathematics.Vector2 modePosition;
-            VL.Lib.Mathematics.RectangleAnchor modeAnchor;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr modeTogglePlaced, modeToggleLabeled;
-            bool modeDefault;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr modeToggleDefaulted;
-            bool modeValue, modeForce, modeReset;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr modeToggleSet;
-            str_IElementum_I modeElement = default(str_IElementum_I);
             Stride.Core.Mathematics.Vector2 recordPosition;
             VL.Lib.Mathematics.RectangleAnchor recordAnchor;
             _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordTogglePlaced, recordToggleLabeled;
             bool recordDefault;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordToggleDefaulted, modeToggleNext;
-            bool modeOn;
-            str_TogEdge_20 modeEdgeNext;
-            bool modeUp, modeDown, recordValue, recordReset;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordToggleDefaulted;
+            bool recordValue, recordForce, recordReset;
             _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordToggleSet;
-            str_IElementum_I recordElement = default(str_IElementum_I);
-            Stride.Core.Mathematics.Vector2 bangPosition;
-            VL.Lib.Mathematics.RectangleAnchor bangAnchor;
-            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bangPlaced, bangLabeled;
-            str_IElementum_I bangElement = default(str_IElementum_I);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<str_IElementum_I> rowBuilder;
-            VL.Lib.Collections.Spread<str_IElementum_I> rowInputs, rowElements;
+            IElementum_I recordElement = default(IElementum_I);
+            Stride.Core.Mathematics.Vector2 playPosition;
+            VL.Lib.Mathematics.RectangleAnchor playAnchor;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr playTogglePlaced, playToggleLabeled;
+            bool playDefault;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr playToggleDefaulted, recordToggleNext;
+            bool recordOn;
+            TogEdge recordEdgeNext;
+            bool recordUp, recordDown, playValue, playReset;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr playToggleSet;
+            IElementum_I playElement = default(IElementum_I);
+            Stride.Core.Mathematics.Vector2 deletePosition;
+            VL.Lib.Mathematics.RectangleAnchor deleteAnchor;
+            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G deletePlaced, deleteLabeled;
+            IElementum_I deleteElement = default(IElementum_I);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<IElementum_I> rowBuilder;
+            VL.Lib.Collections.Spread<IElementum_I> rowInputs, rowElements;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT rowStackInput;
             Stride.Core.Mathematics.Vector2 rowPosition, rowSize;
             VL.Lib.Mathematics.RectangleAnchor rowAnchor;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT rowStackPlaced;
             float rowMargin;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT rowStackMargin, rowStackNext;
-            str_IElementum_I rowElement = default(str_IElementum_I);
+            IElementum_I rowElement = default(IElementum_I);
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl rowCanvasInput;
             bool rowCanvasEnabled;
             _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl rowCanvasUpdated, rowCanvasNext;
@@ -223,23 +221,23 @@ namespace _RekorderVomAmt_.Main
             Stride.Core.Mathematics.Vector2 rowScale;
             float rowRotation;
             Stride.Core.Mathematics.Vector2 rowTranslation;
-            str_Transform rowTransformNext;
+            TransformSRT rowTransformNext;
             VL.Skia.ILayer rowTransformed;
-            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bangNext;
-            bool bangPressed, deleteRequested;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordToggleNext;
-            bool recordOn;
-            str_TogEdge_20 rowEdgeNext;
-            bool recordUp, recordDown, flopTrigger;
+            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G deleteNext;
+            bool deletePressed;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr playToggleNext;
+            bool playOn;
+            TogEdge playEdgeNext;
+            bool playUp, playDown, flopTrigger;
             float flopTime;
             bool flopRetrigger, flopReset;
-            str_MonoFlop_21 rowFlopNext;
+            MonoFlop playerHoldFlopNext;
             bool flopOutput, flopInverse;
             VL.Lib.Collections.Spread<int> selectedIndices;
             int lastDefault;
             VL.Lib.Collections.Spread<int> otherIndices;
             int selectedIndex;
-            VL.Lib.IO.Path defaultPath, selectedPath, selectedPathRaw, currentPath, playerCandidate, noPlayerPath;
+            VL.Lib.IO.Path defaultPath, selectedPath, currentPath, noPlayerPath;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> playerPathsBuilder;
             VL.Lib.Collections.Spread<VL.Lib.IO.Path> playerPaths;
             VL.Lib.IO.Path playerPath;
@@ -247,28 +245,28 @@ namespace _RekorderVomAmt_.Main
             float playerStart, playerEnd, playerSeek;
             bool playerLoop;
             _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV playerNext;
-            VL.Lib.Collections.Spread<str_AudioSignal> playerSignals = default(VL.Lib.Collections.Spread<str_AudioSignal>);
+            VL.Lib.Collections.Spread<AudioSignal> playerSignals = default(VL.Lib.Collections.Spread<AudioSignal>);
             float playerDuration = default(float);
             bool playerFinished = default(bool);
             int playerChannels = default(int), playerSampleRate = default(int);
             string playerError = default(string);
-            VL.Lib.IO.Path noRecordPath;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> recordPathsBuilder;
-            VL.Lib.Collections.Spread<VL.Lib.IO.Path> recordPaths;
+            VL.Lib.IO.Path noWaveformPath;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Lib.IO.Path> waveformPathsBuilder;
+            VL.Lib.Collections.Spread<VL.Lib.IO.Path> waveformPaths;
             _VL_Audio_.Audio.Source.AudioIn_FFS395946jvPxWmcddZxxi inputNext;
-            VL.Lib.Collections.Spread<str_AudioSignal> inputSignals = default(VL.Lib.Collections.Spread<str_AudioSignal>);
-            str_AudioSignal noSignal;
+            VL.Lib.Collections.Spread<AudioSignal> inputSignals = default(VL.Lib.Collections.Spread<AudioSignal>);
+            AudioSignal noSignal;
             int firstChannel;
-            str_AudioSignal inputSignal;
+            AudioSignal inputSignal;
             bool recordAppend;
             _VL_Audio_.Audio.Sink.WavWriter_DeoVLcAZ5WdLs2i5i9GeGr recorderNext;
             int recorderInfo = default(int);
-            _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_U9BAoK4g7dbQK5fGtoPVCb<object> layerElement, layerPlaced, layerNext;
-            str_IElementum_I layerWidget = default(str_IElementum_I);
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl layerCanvasInput;
-            bool layerCanvasEnabled;
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl layerCanvasUpdated, layerCanvasNext;
-            VL.Skia.ILayer layerCanvasLayer;
+            _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_U9BAoK4g7dbQK5fGtoPVCb<object> waveformElement, waveformPlaced, waveformNext;
+            IElementum_I waveformWidget = default(IElementum_I);
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl waveformCanvasInput;
+            bool waveformCanvasEnabled;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl waveformCanvasUpdated, waveformCanvasNext;
+            VL.Skia.ILayer waveformLayer;
             _VL_Skia_.Graphics.Skia.SkiaPaint_R hintPaint;
             VL.Lib.Text.FontList hintFont;
             SkiaSharp.SKTypefaceStyle hintStyle;
@@ -304,56 +302,56 @@ namespace _RekorderVomAmt_.Main
             _VL_Skia_.Graphics.Skia.Layers.Text.TextLayer subtitleLabelNext;
             VL.Skia.ILayer nameLayer;
             VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector2> namePoints;
-            bool mainGroupOption, mainGroupEnabled;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> mainGroupBuilder;
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> mainGroupLayers;
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy mainGroupNext;
-            VL.Skia.ILayer mainGroupLayer;
-            Stride.Core.Mathematics.Vector2 groupScale;
-            float groupRotation;
-            Stride.Core.Mathematics.Vector2 groupTranslation;
-            str_Transform groupTransformNext;
-            VL.Skia.ILayer groupTransformed, emptyLayer1, emptyLayer2;
-            bool shadowGroupOption, shadowGroupEnabled;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> shadowBuilder;
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> shadowLayers;
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy shadowGroupNext;
-            VL.Skia.ILayer shadowLayer;
-            Stride.Core.Mathematics.Vector2 shadowTogglePosition, shadowToggleSize;
-            VL.Lib.Mathematics.RectangleAnchor shadowToggleAnchor;
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr shadowTogglePlaced, shadowToggleLabeled;
-            str_IElementum_I shadowToggleElement = default(str_IElementum_I);
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr shadowToggleNext;
+            bool textGroupOption, textGroupEnabled;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> textGroupBuilder;
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> textGroupLayers;
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy textGroupNext;
+            VL.Skia.ILayer textGroupLayer;
+            Stride.Core.Mathematics.Vector2 textGroupScale;
+            float textGroupRotation;
+            Stride.Core.Mathematics.Vector2 textGroupTranslation;
+            TransformSRT textGroupTransformNext;
+            VL.Skia.ILayer textGroupTransformed, emptyLayer1, emptyLayer2;
+            bool sceneGroupOption, sceneGroupEnabled;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> sceneBuilder;
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> sceneLayers;
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy sceneGroupNext;
+            VL.Skia.ILayer sceneLayer;
+            Stride.Core.Mathematics.Vector2 settingsTogglePosition, settingsToggleSize;
+            VL.Lib.Mathematics.RectangleAnchor settingsToggleAnchor;
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr settingsTogglePlaced, settingsToggleLabeled;
+            IElementum_I settingsToggleElement = default(IElementum_I);
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr settingsToggleNext;
             bool showSettings;
             VL.Skia.ILayer contentLayer = default(VL.Skia.ILayer);
             SettingsPanel settingsPanel;
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl conditionCanvasInput;
-            bool conditionCanvasEnabled;
-            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl conditionCanvasUpdated, conditionCanvasNext;
-            VL.Skia.ILayer conditionLayer;
-            Stride.Core.Mathematics.Vector2 conditionScale;
-            float conditionRotation;
-            Stride.Core.Mathematics.Vector2 conditionTranslation;
-            str_Transform conditionTransformNext;
-            VL.Skia.ILayer conditionTransformed;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl settingsToggleCanvasInput;
+            bool settingsToggleCanvasEnabled;
+            _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl settingsToggleCanvasUpdated, settingsToggleCanvasNext;
+            VL.Skia.ILayer settingsToggleLayer;
+            Stride.Core.Mathematics.Vector2 settingsToggleScale;
+            float settingsToggleRotation;
+            Stride.Core.Mathematics.Vector2 settingsToggleTranslation;
+            TransformSRT settingsToggleTransformNext;
+            VL.Skia.ILayer settingsToggleTransformed;
             DisplayLiveAudio liveAudioNext;
             VL.Skia.ILayer liveAudioLayer;
             float liveAudioRotation;
-            str_Transform liveAudioTransformNext;
+            TransformSRT liveAudioTransformNext;
             VL.Skia.ILayer liveAudioTransformed;
-            bool liveGroupOption, liveGroupEnabled;
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> liveGroupBuilder;
-            VL.Lib.Collections.Spread<VL.Skia.ILayer> liveGroupLayers;
-            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy liveGroupNext;
-            VL.Skia.ILayer sceneLayer;
-            System.Collections.Generic.IEnumerable<str_AudioSignal> outputSignals;
+            bool windowGroupOption, windowGroupEnabled;
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<VL.Skia.ILayer> windowGroupBuilder;
+            VL.Lib.Collections.Spread<VL.Skia.ILayer> windowGroupLayers;
+            _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy windowGroupNext;
+            VL.Skia.ILayer windowLayer;
+            System.Collections.Generic.IEnumerable<AudioSignal> outputSignals;
             int outputOffset;
             _VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0 outputNext;
             bool deleteFlag, deleted = default(bool);
-            str_Par renderForm;
+            SkiaRenderer renderForm;
             Stride.Core.Mathematics.Color4 clearColor;
             bool clearEnabled;
-            str_ space;
+            CommonSpace space;
             bool rendererFlag1, rendererFlag2, rendererFlag3, rendererFlag4;
             _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7 rendererNext;
             float frameTime;
@@ -361,10 +359,10 @@ namespace _RekorderVomAmt_.Main
             bool applyWindowState;
             _VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK windowStateNext;
             Form form;
-            bool windowModeFlag;
+            bool topMost;
             _VL_CoreLib_Windows_.System.Windows.SetWindowMode_AMQAfEPV6P2OO4P09IyY5H windowModeNext;
             Form windowModeForm = default(Form), noForm;
-            _VL_CoreLib_Windows_.System.Windows.WindowState_TXbwxGLVQe9QXZeFcq3TYX windowStateReaderNext;
+            _VL_CoreLib_Windows_.System.Windows.WindowState_TXbwxGLVQe9QXZeFcq3TYX windowStateQueryNext;
             Form currentForm = default(Form);
             string currentCaption = default(string);
             FormBorderStyle currentBorderStyle = default(FormBorderStyle);
@@ -374,8 +372,6 @@ namespace _RekorderVomAmt_.Main
             RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl result;
             try
             {
-                int groupIndex;
-                groupIndex = 0;
                 System.ReadOnlySpan<VL.Lib.IO.Path> pathSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.IO.Path>(folderPaths);
                 // This builds one path group per folder, and each group holds one file path per
                 // file name: folders × names paths in total. The lifetime iterator reuses each
@@ -395,19 +391,16 @@ namespace _RekorderVomAmt_.Main
                     VL.Lib.Collections.Spread<VL.Lib.IO.Path> paths;
                     try
                     {
-                        int fileIndex;
-                        fileIndex = 0;
                         System.ReadOnlySpan<string> nameSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(fileNames);
                         for (int namePosition = 0; namePosition < nameSpan.Length; namePosition++)
                         {
                             string fileName = nameSpan[namePosition];
                             string extension = ".wav";
-                            // The extension is appended to the bare slot name, so "Take1" becomes
-                            // "Take1.wav". That file is then placed under the slot's folder.
+                            // The extension is appended to the bare word, so "zelle" becomes
+                            // "zelle.wav". That file is then placed under the speaker's folder.
                             VL.Lib.IO.Path fileWithExtension = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(fileName, extension));
                             VL.Lib.IO.Path filePath = folderPath + fileWithExtension;
                             pathsBuilder.Add(filePath);
-                            fileIndex += 1;
                         }
                     }
                     finally
@@ -439,7 +432,6 @@ namespace _RekorderVomAmt_.Main
                     }
                     pathIterator.Update(pathGroup);
                     pathGroupsBuilder.Add(paths);
-                    groupIndex += 1;
                 }
             }
             finally
@@ -453,12 +445,10 @@ namespace _RekorderVomAmt_.Main
             // selectedFolder comes from the radio group. When there are no folders, pathGroups is
             // empty and the empty spread is used, so later stages see no slots.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Lib.Collections.Spread<VL.Lib.IO.Path>>(pathGroups, emptyPaths, selectedFolder, out selectedPaths);
-            pathFlagsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(PathFlags,16);
-            int checkIndex;
+            pathExistsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(PathExists,16);
             bool exists;
             try
             {
-                checkIndex = 0;
                 System.ReadOnlySpan<VL.Lib.IO.Path> pathSpan = VL.Core.CompilerServices.CollectionExtensions.AsSpan<VL.Lib.IO.Path>(selectedPaths);
                 for (int pathPosition = 0; pathPosition < pathSpan.Length; pathPosition++)
                 {
@@ -466,43 +456,40 @@ namespace _RekorderVomAmt_.Main
                     // frame instead of using a cached state. That way a file that was just
                     // recorded or deleted shows up in the thumbnail right away.
                     _CoreLibBasics_.IO.Path._Operations_.FileExists(pathSpan[pathPosition].Refresh(), out exists);
-                    pathFlagsBuilder.Add(exists);
-                    checkIndex += 1;
+                    pathExistsBuilder.Add(exists);
                 }
             }
             finally
             {
-                pathFlags = pathFlagsBuilder.Commit();
+                pathExists = pathExistsBuilder.Commit();
             }
             secondAppPathNext = SecondAppPath
                 .Update(
                     ref secondAppDirectory);
-            primaryImagePath = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(secondAppDirectory, primaryImageName));
-            primaryImageFile = primaryImagePath;
-            primaryReload = false;
-            primaryImageNext = PrimaryImage
+            checkmarkIconPath = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(secondAppDirectory, checkmarkIconFile));
+            checkmarkReload = false;
+            checkmarkIconNext = CheckmarkIcon
                 .Update(
-                    primaryImageFile, 
-                    primaryReload, 
-                    out primarySkImage);
-            primaryImage = VL.Skia.Imaging.ToImage(primarySkImage);
-            secondaryImagePath = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(secondAppDirectory, secondaryImageName));
-            secondaryImageFile = secondaryImagePath;
-            secondaryReload = false;
-            secondaryImageNext = SecondaryImage
+                    checkmarkIconPath, 
+                    checkmarkReload, 
+                    out checkmarkSkImage);
+            checkmarkImage = VL.Skia.Imaging.ToImage(checkmarkSkImage);
+            emptyIconPath = VL.Lib.IO.PathExtension.ToPath(VL.Lib.Primitive.StringExtensions.Plus(secondAppDirectory, emptyIconFile));
+            emptyReload = false;
+            emptyIconNext = EmptyIcon
                 .Update(
-                    secondaryImageFile, 
-                    secondaryReload, 
-                    out secondarySkImage);
-            secondaryImage = VL.Skia.Imaging.ToImage(secondarySkImage);
+                    emptyIconPath, 
+                    emptyReload, 
+                    out emptySkImage);
+            emptyImage = VL.Skia.Imaging.ToImage(emptySkImage);
             nameEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<string>(fileNames).GetEnumerator();
-            flagEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(pathFlags).GetEnumerator();
+            flagEnumerator = VL.Core.CompilerServices.CollectionExtensions.AsSpan<bool>(pathExists).GetEnumerator();
             itemLoop = ItemLoopLifetime ?? new VL.Lib.Runtime.ImmutableLifetimeManager((VL.Lib.Collections.Spread<object>)null);
             itemIterator = itemLoop.GetIterator(base.__GetContext__());
-            itemsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(ItemElements,16);
-            namesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(NodeNames,16);
-            flagsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(NodeFlags,16);
-            indicesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(NodeIndices,16);
+            itemsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IElementum_I>(ItemElements,16);
+            namesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<string>(WordNames,16);
+            flagsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<bool>(WordSelectedFlags,16);
+            indicesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<int>(WordIndices,16);
             int itemIndex;
             string itemName;
             int currentIndex;
@@ -514,11 +501,10 @@ namespace _RekorderVomAmt_.Main
             _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO fieldWithValue;
             _VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C selectionNext;
             bool isSelected;
-            _VL_Elementa_Core_.Elementa.Component.IComponent_I selectionComponent;
             VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I> componentsBuilder;
             VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I> components;
             _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO fieldWithComponents, fieldNext;
-            str_IElementum_I fieldElement = default(str_IElementum_I);
+            IElementum_I fieldElement = default(IElementum_I);
             Stride.Core.Mathematics.Vector2 thumbnailPosition;
             VL.Lib.Mathematics.RectangleAnchor thumbnailAnchor;
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget thumbnailPlaced;
@@ -527,13 +513,13 @@ namespace _RekorderVomAmt_.Main
             VL.Lib.Basics.Imaging.IImage thumbnailImage;
             VL.Lib.Mathematics.SizeMode sizeMode;
             _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget thumbnailWithImage, thumbnailNext;
-            str_IElementum_I thumbnailElement = default(str_IElementum_I);
-            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<str_IElementum_I> stackBuilder;
-            VL.Lib.Collections.Spread<str_IElementum_I> stackInputs, stackElements;
+            IElementum_I thumbnailElement = default(IElementum_I);
+            VL.Core.CompilerServices.CollectionBuilders.SpreadBuilder<IElementum_I> stackBuilder;
+            VL.Lib.Collections.Spread<IElementum_I> stackInputs, stackElements;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT stackWithInput;
             float stackMargin;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT stackWithMargin, stackNext;
-            str_IElementum_I itemElement = default(str_IElementum_I);
+            IElementum_I itemElement = default(IElementum_I);
             _VL_Elementa_Widget_Textfield_.Elementa.Widget.TextField_IRGgOZCyNdaN5WikIvn2DO newInputField;
             _VL_Elementa_Component_Selectable_.Elementa.Component.Selectable_C newSelection;
             _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT newStackLayout;
@@ -541,7 +527,7 @@ namespace _RekorderVomAmt_.Main
             try
             {
                 itemIndex = 0;
-                // The loop stops at whichever list ends first. pathFlags has one entry per slot of
+                // The loop stops at whichever list ends first. pathExists has one entry per slot of
                 // the selected folder, so with no folders this builds no rows even when file names
                 // exist.
                 while (nameEnumerator.MoveNext() && flagEnumerator.MoveNext())
@@ -559,7 +545,7 @@ namespace _RekorderVomAmt_.Main
                             {
                                 InputFieldComponents = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(),
                                 ThumbnailImages = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.Basics.Imaging.IImage>(),
-                                StackElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<str_IElementum_I>()
+                                StackElements = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<IElementum_I>()
                             };
                         item = newItem;
                         itemIterator.Add(newItem);
@@ -572,9 +558,9 @@ namespace _RekorderVomAmt_.Main
                         newThumbnail = _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.ImageWidget.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "D3xrfKosdVYH0RFFdcIFla", 311964u));
                         item.Thumbnail = newThumbnail;
                     }
-                    thumbnailSize =  ImageSize;
+                    thumbnailSize =  ThumbnailSize;
                     fieldPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-                    fieldSize = ImageOffset;
+                    fieldSize = FieldSize;
                     fieldAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
                     int applyFieldPosition = 1;
                     fieldPlaced = item.InputField;
@@ -597,12 +583,11 @@ namespace _RekorderVomAmt_.Main
                     selectionNext = item.Selection
                         .GetSelected(
                             out isSelected);
-                    selectionComponent = (selectionNext);
                     int applyComponents = 1;
                     // The row's Selectable is attached to its text field as an external component.
                     // Clicking the name is what feeds isSelected, and through it the slot choice.
                     componentsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(item.InputFieldComponents,1);
-                    componentsBuilder.Add(selectionComponent);
+                    componentsBuilder.Add(selectionNext);
                     components = componentsBuilder.Commit();
                     fieldWithComponents = fieldWithValue;
                     if (applyComponents != 0)
@@ -613,7 +598,7 @@ namespace _RekorderVomAmt_.Main
                     fieldNext = fieldWithComponents
                         .GetWidget(
                             ref fieldElement);
-                    thumbnailPosition = ImageExtent;
+                    thumbnailPosition = ThumbnailPosition;
                     thumbnailAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
                     int applyThumbnailPosition = 1;
                     thumbnailPlaced = item.Thumbnail;
@@ -622,16 +607,16 @@ namespace _RekorderVomAmt_.Main
                         thumbnailPlaced = item.Thumbnail
                             .SetPositionSize(thumbnailPosition, thumbnailSize, thumbnailAnchor);
                     }
-                    // false maps to 0 and picks the secondary image; true maps to 1 and picks the
-                    // primary image. Swapping the two Add calls below would swap the thumbnails
+                    // false maps to 0 and picks the empty icon; true maps to 1 and picks the
+                    // checkmark. Swapping the two Add calls below would swap the thumbnails
                     // for empty and filled slots.
                     int imageIndex = System.Convert.ToInt32(itemExists);
                     imagesBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.Basics.Imaging.IImage>(item.ThumbnailImages,2);
-                    imagesBuilder.Add(secondaryImage);
-                    imagesBuilder.Add(primaryImage);
+                    imagesBuilder.Add(emptyImage);
+                    imagesBuilder.Add(checkmarkImage);
                     images = imagesBuilder.Commit();
                     _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.Basics.Imaging.IImage,__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>(imageIndex, images, out thumbnailImage);
-                    sizeMode = ImageSizeMode;
+                    sizeMode = ThumbnailSizeMode;
                     int applyImage = 1;
                     thumbnailWithImage = thumbnailPlaced;
                     if (applyImage != 0)
@@ -644,13 +629,13 @@ namespace _RekorderVomAmt_.Main
                     thumbnailNext = thumbnailWithImage
                         .GetWidget(
                             ref thumbnailElement);
-                    stackBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(item.StackElements,2);
+                    stackBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IElementum_I>(item.StackElements,2);
                     stackBuilder.Add(fieldElement);
                     stackBuilder.Add(thumbnailElement);
                     stackInputs = stackBuilder.Commit();
                     // The text field goes first and the thumbnail second, so each row reads as the
                     // name followed by its status image.
-                    _VL_Collections_.Collections.Spread._Operations_.Cons<str_IElementum_I>(stackInputs, out stackElements);
+                    _VL_Collections_.Collections.Spread._Operations_.Cons<IElementum_I>(stackInputs, out stackElements);
                     int applyStackInput = 1;
                     stackWithInput = item.StackLayout;
                     if (applyStackInput != 0)
@@ -713,9 +698,9 @@ namespace _RekorderVomAmt_.Main
             {
                 itemLoop = itemIterator.Commit();
                 items = itemsBuilder.Commit();
-                nodeNames = namesBuilder.Commit();
-                nodeFlags = flagsBuilder.Commit();
-                nodeIndices = indicesBuilder.Commit();
+                wordNames = namesBuilder.Commit();
+                wordSelectedFlags = flagsBuilder.Commit();
+                wordIndices = indicesBuilder.Commit();
             }
             int applyColumnInput = 1;
             columnStackInput = ColumnStack;
@@ -742,7 +727,7 @@ namespace _RekorderVomAmt_.Main
                 columnPanelInput = ColumnPanel
                     .SetInput(columnElement);
             }
-            columnPosition = PanelExtent;
+            columnPosition = ColumnPosition;
             columnAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             int applyPanelPosition = 1;
             columnPanelPlaced = columnPanelInput;
@@ -784,52 +769,15 @@ namespace _RekorderVomAmt_.Main
             columnCanvasNext = columnCanvasUpdated
                 .GetLayer(
                     out columnLayer);
-            columnScale = ColumnTranslation;
+            columnScale = ColumnScale;
             columnRotation = 0f;
             columnTransformNext = ColumnTransform
                 .Update(
                     columnLayer, 
                     columnScale, 
                     columnRotation, 
-                    padding, 
+                    columnTranslation, 
                     out columnTransformed);
-            modePosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            modeAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
-            int applyModePosition = 1;
-            modeTogglePlaced = ModeToggle;
-            if (applyModePosition != 0)
-            {
-                modeTogglePlaced = ModeToggle
-                    .SetPositionSize(modePosition, buttonSize, modeAnchor);
-            }
-            int applyModeText = 1;
-            modeToggleLabeled = modeTogglePlaced;
-            if (applyModeText != 0)
-            {
-                modeToggleLabeled = modeTogglePlaced
-                    .SetDisplayText(title);
-            }
-            modeDefault = false;
-            int applyModeDefault = 0;
-            modeToggleDefaulted = modeToggleLabeled;
-            if (applyModeDefault != 0)
-            {
-                modeToggleDefaulted = modeToggleLabeled
-                    .SetDefault(modeDefault);
-            }
-            modeValue = false;
-            modeForce = false;
-            modeReset = false;
-            int applyModeValue = 0;
-            modeToggleSet = modeToggleDefaulted;
-            if (applyModeValue != 0)
-            {
-                modeToggleSet = modeToggleDefaulted
-                    .SetValue(modeValue, modeForce, modeReset);
-            }
-            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr modeToggleOutput = modeToggleSet
-                .GetOutput(
-                    ref modeElement);
             recordPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
             recordAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             int applyRecordPosition = 1;
@@ -854,54 +802,91 @@ namespace _RekorderVomAmt_.Main
                 recordToggleDefaulted = recordToggleLabeled
                     .SetDefault(recordDefault);
             }
-            modeToggleNext = modeToggleOutput
-                .GetValue(
-                    out modeOn);
-            modeEdgeNext = ModeEdge
-                .Update(
-                    modeOn, 
-                    out modeUp, 
-                    out modeDown);
             recordValue = false;
+            recordForce = false;
             recordReset = false;
+            int applyRecordValue = 0;
             recordToggleSet = recordToggleDefaulted;
-            // On the rising edge of the mode toggle, the record toggle is forced to false. modeUp
-            // is passed as the force flag, so the value is pushed only on that single frame and
-            // the user can change it afterwards.
-            if (modeUp)
+            if (applyRecordValue != 0)
             {
                 recordToggleSet = recordToggleDefaulted
-                    .SetValue(recordValue, modeUp, recordReset);
+                    .SetValue(recordValue, recordForce, recordReset);
             }
             _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr recordToggleOutput = recordToggleSet
                 .GetOutput(
                     ref recordElement);
-            bangPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            bangAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
-            int applyBangPosition = 1;
-            bangPlaced = MainBang;
-            if (applyBangPosition != 0)
+            playPosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            playAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+            int applyPlayPosition = 1;
+            playTogglePlaced = PlayToggle;
+            if (applyPlayPosition != 0)
             {
-                bangPlaced = MainBang
-                    .SetPositionSize(bangPosition, buttonSize, bangAnchor);
+                playTogglePlaced = PlayToggle
+                    .SetPositionSize(playPosition, buttonSize, playAnchor);
             }
-            int applyBangText = 1;
-            bangLabeled = bangPlaced;
-            if (applyBangText != 0)
+            int applyPlayText = 1;
+            playToggleLabeled = playTogglePlaced;
+            if (applyPlayText != 0)
             {
-                bangLabeled = bangPlaced
-                    .SetDisplayText(bangText);
+                playToggleLabeled = playTogglePlaced
+                    .SetDisplayText(playText);
             }
-            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bangOutput = bangLabeled
+            playDefault = false;
+            int applyPlayDefault = 0;
+            playToggleDefaulted = playToggleLabeled;
+            if (applyPlayDefault != 0)
+            {
+                playToggleDefaulted = playToggleLabeled
+                    .SetDefault(playDefault);
+            }
+            recordToggleNext = recordToggleOutput
+                .GetValue(
+                    out recordOn);
+            recordEdgeNext = RecordEdge
+                .Update(
+                    recordOn, 
+                    out recordUp, 
+                    out recordDown);
+            playValue = false;
+            playReset = false;
+            playToggleSet = playToggleDefaulted;
+            // On the rising edge of the Rec toggle, the Play toggle is forced to false. recordUp
+            // is passed as the force flag, so the value is pushed only on that single frame and
+            // the user can change it afterwards.
+            if (recordUp)
+            {
+                playToggleSet = playToggleDefaulted
+                    .SetValue(playValue, recordUp, playReset);
+            }
+            _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr playToggleOutput = playToggleSet
                 .GetOutput(
-                    ref bangElement);
-            rowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<str_IElementum_I>(RowElements,3);
-            rowBuilder.Add(modeElement);
+                    ref playElement);
+            deletePosition = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            deleteAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
+            int applyDeletePosition = 1;
+            deletePlaced = DeleteBang;
+            if (applyDeletePosition != 0)
+            {
+                deletePlaced = DeleteBang
+                    .SetPositionSize(deletePosition, buttonSize, deleteAnchor);
+            }
+            int applyDeleteText = 1;
+            deleteLabeled = deletePlaced;
+            if (applyDeleteText != 0)
+            {
+                deleteLabeled = deletePlaced
+                    .SetDisplayText(deleteText);
+            }
+            _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G deleteOutput = deleteLabeled
+                .GetOutput(
+                    ref deleteElement);
+            rowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<IElementum_I>(RowElements,3);
             rowBuilder.Add(recordElement);
-            rowBuilder.Add(bangElement);
+            rowBuilder.Add(playElement);
+            rowBuilder.Add(deleteElement);
             rowInputs = rowBuilder.Commit();
-            // The button order is mode, then record, then delete, laid out left to right.
-            _VL_Collections_.Collections.Spread._Operations_.Cons<str_IElementum_I>(rowInputs, out rowElements);
+            // The button order is Rec, then Play, then Del, laid out left to right.
+            _VL_Collections_.Collections.Spread._Operations_.Cons<IElementum_I>(rowInputs, out rowElements);
             int applyRowInput = 1;
             rowStackInput = RowStack;
             if (applyRowInput != 0)
@@ -909,7 +894,7 @@ namespace _RekorderVomAmt_.Main
                 rowStackInput = RowStack
                     .SetInput(rowElements);
             }
-            rowPosition = RowSpacing;
+            rowPosition = RowPosition;
             rowSize = VL.Core.CompilationHelper.Deserialize<Stride.Core.Mathematics.Vector2>("1, 1", false, (string)null, (string)null);
             rowAnchor = _CoreLibBasics_._2D.RectangleAnchor._Operations_.CreateDefault();
             int applyRowPosition = 1;
@@ -958,29 +943,26 @@ namespace _RekorderVomAmt_.Main
                     rowRotation, 
                     rowTranslation, 
                     out rowTransformed);
-            // The mode toggle drives recording (IsActive), and the record toggle drives playback
-            // (IsReady).
-            bool IsActive = modeOn;
-            bangNext = bangOutput
+            // The Rec toggle drives recording (recordOn), and the Play toggle drives playback
+            // (playOn).
+            deleteNext = deleteOutput
                 .GetValue(
-                    out bangPressed);
-            deleteRequested = bangPressed;
-            recordToggleNext = recordToggleOutput
+                    out deletePressed);
+            playToggleNext = playToggleOutput
                 .GetValue(
-                    out recordOn);
-            bool IsReady = recordOn;
-            rowEdgeNext = RowEdge
+                    out playOn);
+            playEdgeNext = PlayEdge
                 .Update(
-                    IsReady, 
-                    out recordUp, 
-                    out recordDown);
-            // Turning mode on, pressing delete, or a rising edge of the record toggle each restart
+                    playOn, 
+                    out playUp, 
+                    out playDown);
+            // Turning Rec on, pressing Del, or a rising edge of the Play toggle each restart
             // the 0.34 second hold that keeps the player off the file.
-            flopTrigger = IsActive || deleteRequested || recordUp;
+            flopTrigger = recordOn || deletePressed || playUp;
             flopTime = 0.34f;
             flopRetrigger = true;
             flopReset = false;
-            rowFlopNext = RowFlop
+            playerHoldFlopNext = PlayerHoldFlop
                 .Update(
                     flopTrigger, 
                     flopTime, 
@@ -990,31 +972,29 @@ namespace _RekorderVomAmt_.Main
                     out flopInverse);
             // While the mono-flop output is high, index 1 is chosen and the player gets an empty
             // path, which lets go of the slot file. Once the output drops, index 0 gives the
-            // selected slot back. The trigger includes IsActive and retrigger is on, so the player
-            // stays detached for as long as mode is on, plus 0.34 seconds after it turns off.
+            // selected slot back. The trigger includes recordOn and retrigger is on, so the player
+            // stays detached for as long as Rec is on, plus 0.34 seconds after it turns off.
             int playerSelect = System.Convert.ToInt32(flopOutput);
             // This keeps the indices of the rows whose Selectable reports selected. The last of
             // them wins. With no row selected, the default 0 is used, so slot 0 acts as the
             // selection.
-            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>,int,VL.Lib.Collections.Spread<bool>>(nodeIndices, nodeFlags, out selectedIndices);
+            _VL_Collections_.Collections.Spread._Operations_.Select<VL.Lib.Collections.Spread<int>,int,VL.Lib.Collections.Spread<bool>>(wordIndices, wordSelectedFlags, out selectedIndices);
             lastDefault = 0;
             _VL_Collections_.Collections.Spread._Operations_.SplitLast<int>(selectedIndices, lastDefault, out otherIndices, out selectedIndex);
             defaultPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             // If the chosen folder holds no paths, this gives the default path, and everything
             // after it (player, recorder, delete) works on that default.
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Lib.IO.Path>(selectedPaths, defaultPath, selectedIndex, out selectedPath);
-            selectedPathRaw = selectedPath;
             int applyRefresh = 1;
-            currentPath = selectedPathRaw;
+            currentPath = selectedPath;
             if (applyRefresh != 0)
             {
-                currentPath = selectedPathRaw
+                currentPath = selectedPath
                     .Refresh();
             }
-            playerCandidate = currentPath;
             noPlayerPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             playerPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(PlayerPaths,2);
-            playerPathsBuilder.Add(playerCandidate);
+            playerPathsBuilder.Add(currentPath);
             playerPathsBuilder.Add(noPlayerPath);
             playerPaths = playerPathsBuilder.Commit();
             _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path,__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>(playerSelect, playerPaths, out playerPath);
@@ -1031,27 +1011,27 @@ namespace _RekorderVomAmt_.Main
                     playerEnd, 
                     playerSeek, 
                     playerLoop, 
-                    playerSetting1, 
-                    playerSetting2, 
-                    IsReady, 
+                    playerVolume, 
+                    playerSpeed, 
+                    playOn, 
                     ref playerSignals, 
                     ref playerDuration, 
-                    ref Position, 
+                    ref playerPosition, 
                     ref playerFinished, 
                     ref playerChannels, 
                     ref playerSampleRate, 
                     ref playerError);
-            // The order of the two paths added below matters. When IsActive is true, index 1 gives
-            // OutputPath an empty path; otherwise it holds the selected slot. The recorder below
+            // The order of the two paths added below matters. When recordOn is true, index 1 gives
+            // waveformPath an empty path; otherwise it holds the selected slot. The recorder below
             // is handed currentPath directly, so this switch affects only what the waveform
             // display is given.
-            int recordSelect = System.Convert.ToInt32(IsActive);
-            noRecordPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
-            recordPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(RecorderPaths,2);
-            recordPathsBuilder.Add(currentPath);
-            recordPathsBuilder.Add(noRecordPath);
-            recordPaths = recordPathsBuilder.Commit();
-            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path,__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>(recordSelect, recordPaths, out OutputPath);
+            int waveformSelect = System.Convert.ToInt32(recordOn);
+            noWaveformPath = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            waveformPathsBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Lib.IO.Path>(WaveformPaths,2);
+            waveformPathsBuilder.Add(currentPath);
+            waveformPathsBuilder.Add(noWaveformPath);
+            waveformPaths = waveformPathsBuilder.Commit();
+            _CoreLibBasics_.Control._Operations_.Switch<VL.Lib.IO.Path,__AdaptiveImplementations__Bx2nFatWKKOPxRmdp9CMtm>(waveformSelect, waveformPaths, out waveformPath);
             inputNext = Input
                 .Update(
                     ref inputSignals);
@@ -1062,19 +1042,19 @@ namespace _RekorderVomAmt_.Main
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<VL.Audio.AudioSignal>(inputSignals, noSignal, firstChannel, out inputSignal);
             recordAppend = false;
             // Append is false, so each new recording on a slot starts a fresh file rather than
-            // adding to it. Recording runs while IsActive is true.
+            // adding to it. Recording runs while recordOn is true.
             recorderNext = Recorder
                 .Update(
                     inputSignal, 
                     currentPath, 
                     recordAppend, 
-                    IsActive, 
-                    ref TimeWritten, 
+                    recordOn, 
+                    ref timeWritten, 
                     ref recorderInfo);
             VL.Core.ServiceRegistry fallbackRegistry = VL.Core.ServiceRegistry.Current;
             // The first delegate builds the per-layer state once: bounds reader, waveform display
             // and transform. The second runs on each update with the stored state.
-            layerElement = Layer
+            waveformElement = WaveformElement
                 .Update(
                     new System.Func<object>(
                         () =>
@@ -1089,14 +1069,14 @@ namespace _RekorderVomAmt_.Main
                                     state.GlobalBounds = newGlobalBounds;
                                     DisplayWav_TishnHdsvLRLNlyVIDyLFP newWavDisplay = DisplayWav_TishnHdsvLRLNlyVIDyLFP.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "P0YYbGWQyZ0Lv2XAeNol2G", 312043u));
                                     state.WavDisplay = newWavDisplay;
-                                    str_Transform newTransform = str_Transform.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "Kfx1ShHd40wWT0mKcb8mzZ", 312051u));
+                                    TransformSRT newTransform = TransformSRT.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "Kfx1ShHd40wWT0mKcb8mzZ", 312051u));
                                     state.Transform = newTransform;
                                     return state;
                                 }
                             }
                     ),
-                    new System.Func<object,str_IElementum_I,System.Tuple<object,VL.Skia.ILayer>>(
-                        (object stateObject, str_IElementum_I input) =>
+                    new System.Func<object,IElementum_I,System.Tuple<object,VL.Skia.ILayer>>(
+                        (object stateObject, IElementum_I input) =>
                             {
                                 LayoutState state;
                                 _VL_Elementa_Component_Layout_.Elementa.Component.Layoutable.Advanced.GetGlobalBounds_IElementum_KU50LYuTd40PYazT7ud3S3 globalBoundsNext;
@@ -1114,22 +1094,22 @@ namespace _RekorderVomAmt_.Main
                                     VL.Lib.Mathematics.RectangleNodes.Size(ref bounds, out size);
                                     DisplayWav_TishnHdsvLRLNlyVIDyLFP wavDisplayNext;
                                     VL.Skia.ILayer wavLayer;
-                                    // IsActive is passed twice, and the display also gets the
-                                    // player position and TimeWritten. Because of this, the
+                                    // recordOn is passed twice, and the display also gets the
+                                    // player position and timeWritten. Because of this, the
                                     // display can show the playback position or the recording
                                     // progress for the same path.
                                     wavDisplayNext = state.WavDisplay
                                         .Update(
-                                            OutputPath, 
-                                            IsActive, 
-                                            Position, 
-                                            IsReady, 
-                                            TimeWritten, 
-                                            IsActive, 
+                                            waveformPath, 
+                                            recordOn, 
+                                            playerPosition, 
+                                            playOn, 
+                                            timeWritten, 
+                                            recordOn, 
                                             out wavLayer);
                                     Stride.Core.Mathematics.Vector2 topLeft = bounds.TopLeft;
                                     float rotation = 0f;
-                                    str_Transform transformNext;
+                                    TransformSRT transformNext;
                                     VL.Skia.ILayer transformed;
                                     // The waveform is drawn in unit space and then stretched to
                                     // the element's global bounds. Scale is the bounds size and
@@ -1167,39 +1147,39 @@ namespace _RekorderVomAmt_.Main
                                         state.Transform = transformNext;
                                         state.StoredPosition = center;
                                     }
-                                    return System.Tuple.Create<object,VL.Skia.ILayer>((object)state, transformed);
+                                    return System.Tuple.Create<object,VL.Skia.ILayer>(state, transformed);
                                 }
                             }
                     )
                 );
-            int applyLayerPosition = 1;
-            layerPlaced = layerElement;
-            if (applyLayerPosition != 0)
+            int applyWaveformPosition = 1;
+            waveformPlaced = waveformElement;
+            if (applyWaveformPosition != 0)
             {
-                layerPlaced = layerElement
-                    .SetPositionSize(textOffset, layerSize, contentAnchor);
+                waveformPlaced = waveformElement
+                    .SetPositionSize(waveformPosition, waveformSize, waveformAnchor);
             }
-            layerNext = layerPlaced
+            waveformNext = waveformPlaced
                 .GetWidget(
-                    ref layerWidget);
-            int applyLayerCanvasInput = 1;
-            layerCanvasInput = LayerCanvas;
-            if (applyLayerCanvasInput != 0)
+                    ref waveformWidget);
+            int applyWaveformCanvasInput = 1;
+            waveformCanvasInput = WaveformCanvas;
+            if (applyWaveformCanvasInput != 0)
             {
-                layerCanvasInput = LayerCanvas
-                    .SetInput(layerWidget);
+                waveformCanvasInput = WaveformCanvas
+                    .SetInput(waveformWidget);
             }
-            layerCanvasEnabled = true;
-            int applyLayerCanvasUpdate = 1;
-            layerCanvasUpdated = layerCanvasInput;
-            if (applyLayerCanvasUpdate != 0)
+            waveformCanvasEnabled = true;
+            int applyWaveformCanvasUpdate = 1;
+            waveformCanvasUpdated = waveformCanvasInput;
+            if (applyWaveformCanvasUpdate != 0)
             {
-                layerCanvasUpdated = layerCanvasInput
-                    .Update(layerCanvasEnabled);
+                waveformCanvasUpdated = waveformCanvasInput
+                    .Update(waveformCanvasEnabled);
             }
-            layerCanvasNext = layerCanvasUpdated
+            waveformCanvasNext = waveformCanvasUpdated
                 .GetLayer(
-                    out layerCanvasLayer);
+                    out waveformLayer);
             hintPaint = _VL_Skia_.Graphics.Skia.SkiaPaint_R.CreateDefault();
             hintFont = TitleFont;
             hintStyle = SkiaSharp.SKTypefaceStyle.Normal;
@@ -1237,8 +1217,8 @@ namespace _RekorderVomAmt_.Main
                     out hintPoints);
             noName = "";
             // With no rows, the empty string is used, so the subtitle reads just two quote marks.
-            // A name like Take1 is shown as "Take1".
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(nodeNames, noName, selectedIndex, out selectedName);
+            // A word like zelle is shown as "zelle".
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(wordNames, noName, selectedIndex, out selectedName);
             string openQuote = "\"";
             closeQuote = "\"";
             quotedName = VL.Lib.Primitive.StringExtensions.Plus(VL.Lib.Primitive.StringExtensions.Plus(openQuote, selectedName), closeQuote);
@@ -1263,7 +1243,7 @@ namespace _RekorderVomAmt_.Main
                     nameVerticalAlign, 
                     nameOption, 
                     out namePaintOut);
-            nameSize = SubtitlePosition;
+            nameSize = SubtitleSize;
             nameAnchor = SubtitleAnchor;
             nameEnabled = true;
             subtitleLabelNext = SubtitleLabel
@@ -1276,85 +1256,85 @@ namespace _RekorderVomAmt_.Main
                     nameEnabled, 
                     out nameLayer, 
                     out namePoints);
-            mainGroupOption = false;
-            mainGroupEnabled = true;
-            mainGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(MainGroupLayers,2);
-            mainGroupBuilder.Add(hintLayer);
-            mainGroupBuilder.Add(nameLayer);
-            mainGroupLayers = mainGroupBuilder.Commit();
-            mainGroupNext = MainGroup
+            textGroupOption = false;
+            textGroupEnabled = true;
+            textGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(TextGroupLayers,2);
+            textGroupBuilder.Add(hintLayer);
+            textGroupBuilder.Add(nameLayer);
+            textGroupLayers = textGroupBuilder.Commit();
+            textGroupNext = TextGroup
                 .Update(
-                    mainGroupLayers, 
-                    mainGroupOption, 
-                    mainGroupEnabled, 
-                    out mainGroupLayer);
-            groupScale = GroupTranslation;
-            groupRotation = 0f;
-            groupTranslation = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
-            groupTransformNext = GroupTransform
+                    textGroupLayers, 
+                    textGroupOption, 
+                    textGroupEnabled, 
+                    out textGroupLayer);
+            textGroupScale = TextGroupScale;
+            textGroupRotation = 0f;
+            textGroupTranslation = _CoreLibBasics_._2D.Vector2._Operations_.CreateDefault();
+            textGroupTransformNext = TextGroupTransform
                 .Update(
-                    mainGroupLayer, 
-                    groupScale, 
-                    groupRotation, 
-                    groupTranslation, 
-                    out groupTransformed);
+                    textGroupLayer, 
+                    textGroupScale, 
+                    textGroupRotation, 
+                    textGroupTranslation, 
+                    out textGroupTransformed);
             emptyLayer1 = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
             emptyLayer2 = _VL_Skia_.Graphics.Skia.Layer.Advanced._Operations_.CreateDefault();
-            shadowGroupOption = false;
-            shadowGroupEnabled = true;
+            sceneGroupOption = false;
+            sceneGroupEnabled = true;
             // The order of the layers here is the drawing order, back to front: the background
             // radio layer first, then the slot column, the button row, the waveform and the text.
-            shadowBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(ShadowGroupLayers,7);
-            shadowBuilder.Add(mainTransformed);
-            shadowBuilder.Add(columnTransformed);
-            shadowBuilder.Add(emptyLayer1);
-            shadowBuilder.Add(emptyLayer2);
-            shadowBuilder.Add(rowTransformed);
-            shadowBuilder.Add(layerCanvasLayer);
-            shadowBuilder.Add(groupTransformed);
-            shadowLayers = shadowBuilder.Commit();
-            shadowGroupNext = ShadowGroup
+            sceneBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(SceneGroupLayers,7);
+            sceneBuilder.Add(radioTransformed);
+            sceneBuilder.Add(columnTransformed);
+            sceneBuilder.Add(emptyLayer1);
+            sceneBuilder.Add(emptyLayer2);
+            sceneBuilder.Add(rowTransformed);
+            sceneBuilder.Add(waveformLayer);
+            sceneBuilder.Add(textGroupTransformed);
+            sceneLayers = sceneBuilder.Commit();
+            sceneGroupNext = SceneGroup
                 .Update(
-                    shadowLayers, 
-                    shadowGroupOption, 
-                    shadowGroupEnabled, 
-                    out shadowLayer);
-            shadowTogglePosition = ShadowTogglePosition;
-            shadowToggleSize = ShadowToggleSize;
-            shadowToggleAnchor = ShadowToggleAnchor;
-            int applyShadowPosition = 1;
-            shadowTogglePlaced = ShadowToggle;
-            if (applyShadowPosition != 0)
+                    sceneLayers, 
+                    sceneGroupOption, 
+                    sceneGroupEnabled, 
+                    out sceneLayer);
+            settingsTogglePosition = SettingsTogglePosition;
+            settingsToggleSize = SettingsToggleSize;
+            settingsToggleAnchor = SettingsToggleAnchor;
+            int applySettingsTogglePosition = 1;
+            settingsTogglePlaced = SettingsToggle;
+            if (applySettingsTogglePosition != 0)
             {
-                shadowTogglePlaced = ShadowToggle
-                    .SetPositionSize(shadowTogglePosition, shadowToggleSize, shadowToggleAnchor);
+                settingsTogglePlaced = SettingsToggle
+                    .SetPositionSize(settingsTogglePosition, settingsToggleSize, settingsToggleAnchor);
             }
-            int applyShadowText = 1;
-            shadowToggleLabeled = shadowTogglePlaced;
-            if (applyShadowText != 0)
+            int applySettingsToggleText = 1;
+            settingsToggleLabeled = settingsTogglePlaced;
+            if (applySettingsToggleText != 0)
             {
-                shadowToggleLabeled = shadowTogglePlaced
-                    .SetDisplayText(errorText);
+                settingsToggleLabeled = settingsTogglePlaced
+                    .SetDisplayText(settingsToggleText);
             }
-            shadowToggleNext = shadowToggleLabeled
+            settingsToggleNext = settingsToggleLabeled
                 .GetOutput(
-                    ref shadowToggleElement)
+                    ref settingsToggleElement)
                 .GetValue(
                     out showSettings);
             // Restores the settings panel kept from an earlier frame. It is null until the panel
             // has been shown once.
-            settingsPanel = VL.Core.CompilationHelper.Restore<SettingsPanel>(ConditionalValue, base.__GetContext__());
+            settingsPanel = VL.Core.CompilationHelper.Restore<SettingsPanel>(SettingsPanelState, base.__GetContext__());
             _VL_Audio_.Audio.SettingsUI.StylesCore_R styles = default(_VL_Audio_.Audio.SettingsUI.StylesCore_R);
             VL.Skia.ILayer userInterfaceLayer = default(VL.Skia.ILayer);
             Stride.Core.Mathematics.Color4 background = default(Stride.Core.Mathematics.Color4);
-            int applyConditionInput, applyConditionUpdate, applyOutput;
+            int applySettingsToggleCanvasInput, applySettingsToggleCanvasUpdate, applyOutput;
             _VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7 renderer;
             {
                 {
                     {
                         {
                             {
-                                VL.Skia.CommonSpace workSpace;
+                                VL.Skia.CommonSpace settingsSpace;
                                 Stride.Core.Mathematics.Vector2 settingsPosition, settingsSize;
                                 _VL_Audio_.Audio.SettingsUI.DefaultStyles_ICuwpI4fqL0QJ0YeCgSw9r stylesNext;
                                 _VL_Audio_.Audio.SettingsUI.SettingsUI_E4CaUb12dXDLkx8NQmKDeb userInterfaceNext;
@@ -1382,9 +1362,9 @@ namespace _RekorderVomAmt_.Main
                                         _VL_Skia_.Graphics.Skia.Panel_TzULq0vXArnMl5w42l5DlL newMainPanel = _VL_Skia_.Graphics.Skia.Panel_TzULq0vXArnMl5w42l5DlL.Create(base.__GetContext__().CreateSubContext("Bx2nFatWKKOPxRmdp9CMtm", "GHRewoxy7FqKqlEz3PBZ4k", 311719u));
                                         settingsPanel.MainPanel = newMainPanel;
                                     }
-                                    workSpace =  WorkSpace;
-                                    settingsPosition =  ViewPosition;
-                                    settingsSize =  ViewSize;
+                                    settingsSpace =  SettingsSpace;
+                                    settingsPosition =  SettingsPosition;
+                                    settingsSize =  SettingsSize;
                                     stylesNext = settingsPanel.Styles
                                         .Update(
                                             ref styles);
@@ -1407,12 +1387,12 @@ namespace _RekorderVomAmt_.Main
                                             settingsBounds, 
                                             userInterfaceLayer, 
                                             panelOption1, 
-                                            workSpace, 
+                                            settingsSpace, 
                                             panelOption2, 
                                             background, 
                                             emptyPanelLayer, 
                                             out panelLayer);
-                                    contentLayer = (panelLayer);
+                                    contentLayer = panelLayer;
                                     if (settingsPanel.__GetContext__().IsImmutable)
                                     {
                                         SettingsPanel updatedPanel;
@@ -1438,36 +1418,36 @@ namespace _RekorderVomAmt_.Main
                                 }
                                 else
                                 {
-                                    contentLayer = shadowLayer;
+                                    contentLayer = sceneLayer;
                                 }
-                                applyConditionInput = 1;
-                                conditionCanvasInput = ConditionCanvas;
-                                if (applyConditionInput != 0)
+                                applySettingsToggleCanvasInput = 1;
+                                settingsToggleCanvasInput = SettingsToggleCanvas;
+                                if (applySettingsToggleCanvasInput != 0)
                                 {
-                                    conditionCanvasInput = ConditionCanvas
-                                        .SetInput(shadowToggleElement);
+                                    settingsToggleCanvasInput = SettingsToggleCanvas
+                                        .SetInput(settingsToggleElement);
                                 }
-                                conditionCanvasEnabled = true;
-                                applyConditionUpdate = 1;
-                                conditionCanvasUpdated = conditionCanvasInput;
-                                if (applyConditionUpdate != 0)
+                                settingsToggleCanvasEnabled = true;
+                                applySettingsToggleCanvasUpdate = 1;
+                                settingsToggleCanvasUpdated = settingsToggleCanvasInput;
+                                if (applySettingsToggleCanvasUpdate != 0)
                                 {
-                                    conditionCanvasUpdated = conditionCanvasInput
-                                        .Update(conditionCanvasEnabled);
+                                    settingsToggleCanvasUpdated = settingsToggleCanvasInput
+                                        .Update(settingsToggleCanvasEnabled);
                                 }
-                                conditionCanvasNext = conditionCanvasUpdated
+                                settingsToggleCanvasNext = settingsToggleCanvasUpdated
                                     .GetLayer(
-                                        out conditionLayer);
-                                conditionScale = ConditionScale;
-                                conditionRotation = 0f;
-                                conditionTranslation = ConditionTranslation;
-                                conditionTransformNext = ConditionTransform
+                                        out settingsToggleLayer);
+                                settingsToggleScale = SettingsToggleScale;
+                                settingsToggleRotation = 0f;
+                                settingsToggleTranslation = SettingsToggleTranslation;
+                                settingsToggleTransformNext = SettingsToggleTransform
                                     .Update(
-                                        conditionLayer, 
-                                        conditionScale, 
-                                        conditionRotation, 
-                                        conditionTranslation, 
-                                        out conditionTransformed);
+                                        settingsToggleLayer, 
+                                        settingsToggleScale, 
+                                        settingsToggleRotation, 
+                                        settingsToggleTranslation, 
+                                        out settingsToggleTransformed);
                                 liveAudioNext = LiveAudioDisplay
                                     .Update(
                                         inputSignal, 
@@ -1476,23 +1456,23 @@ namespace _RekorderVomAmt_.Main
                                 liveAudioTransformNext = LiveAudioTransform
                                     .Update(
                                         liveAudioLayer, 
-                                        panelSize, 
+                                        liveAudioSize, 
                                         liveAudioRotation, 
                                         liveAudioPosition, 
                                         out liveAudioTransformed);
-                                liveGroupOption = false;
-                                liveGroupEnabled = true;
-                                liveGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(LiveAudioLayers,3);
-                                liveGroupBuilder.Add(contentLayer);
-                                liveGroupBuilder.Add(conditionTransformed);
-                                liveGroupBuilder.Add(liveAudioTransformed);
-                                liveGroupLayers = liveGroupBuilder.Commit();
-                                liveGroupNext = LiveAudioGroup
+                                windowGroupOption = false;
+                                windowGroupEnabled = true;
+                                windowGroupBuilder = VL.Core.CompilerServices.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(WindowGroupLayers,3);
+                                windowGroupBuilder.Add(contentLayer);
+                                windowGroupBuilder.Add(settingsToggleTransformed);
+                                windowGroupBuilder.Add(liveAudioTransformed);
+                                windowGroupLayers = windowGroupBuilder.Commit();
+                                windowGroupNext = WindowGroup
                                     .Update(
-                                        liveGroupLayers, 
-                                        liveGroupOption, 
-                                        liveGroupEnabled, 
-                                        out sceneLayer);
+                                        windowGroupLayers, 
+                                        windowGroupOption, 
+                                        windowGroupEnabled, 
+                                        out windowLayer);
                                 // Only the player output goes to the speakers. Live input is shown
                                 // on the meter but never played back.
                                 outputSignals = playerSignals;
@@ -1506,9 +1486,9 @@ namespace _RekorderVomAmt_.Main
                                 }
                                 deleteFlag = true;
                                 // This runs every frame. The file is removed only on frames where
-                                // deleteRequested is true, and that same press also triggers the
+                                // deletePressed is true, and that same press also triggers the
                                 // mono-flop that detaches the player.
-                                VL.Lib.IO.PathExtension.Delete(currentPath, ref deleted, deleteFlag, deleteRequested);
+                                VL.Lib.IO.PathExtension.Delete(currentPath, ref deleted, deleteFlag, deletePressed);
                                 renderer = MainRenderer
                                     .GetForm(
                                         out renderForm);
@@ -1521,7 +1501,7 @@ namespace _RekorderVomAmt_.Main
                                 rendererFlag4 = true;
                                 rendererNext = renderer
                                     .Update(
-                                        sceneLayer, 
+                                        windowLayer, 
                                         clearColor, 
                                         clearEnabled, 
                                         space, 
@@ -1531,31 +1511,31 @@ namespace _RekorderVomAmt_.Main
                                         rendererFlag4, 
                                         out frameTime);
                                 // The normal window state is applied on every frame, together with
-                                // the caption, border style and isMuted. Any other state set from
+                                // the caption, border style and isVisible. Any other state set from
                                 // outside is reset on the next frame.
                                 windowState = FormWindowState.Normal;
                                 applyWindowState = true;
                                 windowStateNext = WindowStateCommand
                                     .Update(
-                                        (Form)renderForm, 
+                                        renderForm, 
                                         windowCaption, 
                                         borderStyle, 
-                                        isMuted, 
+                                        isVisible, 
                                         windowState, 
                                         applyWindowState, 
                                         out form);
-                                windowModeFlag = false;
+                                topMost = false;
                                 windowModeNext = WindowModeCommand
                                     .Update(
                                         form, 
-                                        windowOption1, 
-                                        windowOption2, 
-                                        windowModeFlag, 
+                                        maximizeBox, 
+                                        minimizeBox, 
+                                        topMost, 
                                         ref windowModeForm);
                                 noForm = null;
                                 // With a null form passed in, this reader is handed no window; its
                                 // outputs are not used further in this method.
-                                windowStateReaderNext = WindowStateQuery
+                                windowStateQueryNext = WindowStateQuery
                                     .Update(
                                         noForm, 
                                         ref currentForm, 
@@ -1577,160 +1557,160 @@ namespace _RekorderVomAmt_.Main
                                     // reference. If any one differs, a copy is made and all fields
                                     // are written, so a field added to the else branch must also
                                     // be added to this check.
-                                    if ((object)folderNames == (object)Entries && (object)radioNext == (object)RadioGroup && (object)mainCanvasNext == (object)MainCanvas && (object)mainTransformNext == (object)MainTransform && (object)appPathNext == (object)AppPath && (object)foldersNext == (object)Folders && (object)pathLoop == (object)LoopLifetime && (object)pathGroups == (object)PathGroups && (object)pathFlags == (object)PathFlags && (object)secondAppPathNext == (object)SecondAppPath && !(primaryImagePath != RecordingFile) && (object)primaryImageNext == (object)PrimaryImage && !(secondaryImagePath != RecordingFolder) && (object)secondaryImageNext == (object)SecondaryImage && (object)itemLoop == (object)ItemLoopLifetime && (object)items == (object)ItemElements && (object)nodeNames == (object)NodeNames && (object)nodeFlags == (object)NodeFlags && (object)nodeIndices == (object)NodeIndices && (object)columnStackNext == (object)ColumnStack && (object)columnPanelNext == (object)ColumnPanel && (object)columnCanvasNext == (object)ColumnCanvas && (object)columnTransformNext == (object)ColumnTransform && (object)modeToggleNext == (object)ModeToggle && (object)recordToggleNext == (object)RecordToggle && (object)modeEdgeNext == (object)ModeEdge && (object)bangNext == (object)MainBang && (object)rowInputs == (object)RowElements && (object)rowStackNext == (object)RowStack && (object)rowCanvasNext == (object)RowCanvas && (object)rowTransformNext == (object)RowTransform && modeOn == IsEnabled && bangPressed == IsTriggered && recordOn == IsRecording && (object)rowEdgeNext == (object)RowEdge && (object)rowFlopNext == (object)RowFlop && !(selectedPath != CurrentPath) && !(currentPath != this.OutputPath) && (object)playerPaths == (object)PlayerPaths && (object)playerNext == (object)Player && (object)recordPaths == (object)RecorderPaths && (object)inputNext == (object)Input && (object)recorderNext == (object)Recorder && (object)layerNext == (object)Layer && (object)layerCanvasNext == (object)LayerCanvas && (object)titleTextNext == (object)TitleText && (object)hintLayerNext == (object)TitleLabel && (object)subtitleTextNext == (object)SubtitleText && (object)subtitleLabelNext == (object)SubtitleLabel && (object)mainGroupLayers == (object)MainGroupLayers && (object)mainGroupNext == (object)MainGroup && (object)groupTransformNext == (object)GroupTransform && (object)shadowLayers == (object)ShadowGroupLayers && (object)shadowGroupNext == (object)ShadowGroup && (object)shadowToggleNext == (object)ShadowToggle && (object)settingsPanel == ConditionalValue && (object)conditionCanvasNext == (object)ConditionCanvas && (object)conditionTransformNext == (object)ConditionTransform && (object)liveAudioNext == (object)LiveAudioDisplay && (object)liveAudioTransformNext == (object)LiveAudioTransform && (object)liveGroupLayers == (object)LiveAudioLayers && (object)liveGroupNext == (object)LiveAudioGroup && (object)outputNext == (object)Output && Position == Opacity && (object)rendererNext == (object)MainRenderer && (object)windowStateNext == (object)WindowStateCommand && (object)windowModeNext == (object)WindowModeCommand && (object)windowStateReaderNext == (object)WindowStateQuery)
+                                    if ((object)folderNames == (object)FolderNames && (object)radioNext == (object)RadioGroup && (object)radioCanvasNext == (object)RadioCanvas && (object)radioTransformNext == (object)RadioTransform && (object)appPathNext == (object)AppPath && (object)foldersNext == (object)Folders && (object)pathLoop == (object)PathLoopLifetime && (object)pathGroups == (object)PathGroups && (object)pathExists == (object)PathExists && (object)secondAppPathNext == (object)SecondAppPath && !(checkmarkIconPath != CheckmarkIconPath) && (object)checkmarkIconNext == (object)CheckmarkIcon && !(emptyIconPath != EmptyIconPath) && (object)emptyIconNext == (object)EmptyIcon && (object)itemLoop == (object)ItemLoopLifetime && (object)items == (object)ItemElements && (object)wordNames == (object)WordNames && (object)wordSelectedFlags == (object)WordSelectedFlags && (object)wordIndices == (object)WordIndices && (object)columnStackNext == (object)ColumnStack && (object)columnPanelNext == (object)ColumnPanel && (object)columnCanvasNext == (object)ColumnCanvas && (object)columnTransformNext == (object)ColumnTransform && (object)recordToggleNext == (object)RecordToggle && (object)playToggleNext == (object)PlayToggle && (object)recordEdgeNext == (object)RecordEdge && (object)deleteNext == (object)DeleteBang && (object)rowInputs == (object)RowElements && (object)rowStackNext == (object)RowStack && (object)rowCanvasNext == (object)RowCanvas && (object)rowTransformNext == (object)RowTransform && recordOn == IsRecording && deletePressed == DeletePressed && playOn == IsPlaying && (object)playEdgeNext == (object)PlayEdge && (object)playerHoldFlopNext == (object)PlayerHoldFlop && !(selectedPath != CurrentPath) && !(currentPath != this.OutputPath) && (object)playerPaths == (object)PlayerPaths && (object)playerNext == (object)Player && (object)waveformPaths == (object)WaveformPaths && (object)inputNext == (object)Input && (object)recorderNext == (object)Recorder && (object)waveformNext == (object)WaveformElement && (object)waveformCanvasNext == (object)WaveformCanvas && (object)titleTextNext == (object)TitleText && (object)hintLayerNext == (object)TitleLabel && (object)subtitleTextNext == (object)SubtitleText && (object)subtitleLabelNext == (object)SubtitleLabel && (object)textGroupLayers == (object)TextGroupLayers && (object)textGroupNext == (object)TextGroup && (object)textGroupTransformNext == (object)TextGroupTransform && (object)sceneLayers == (object)SceneGroupLayers && (object)sceneGroupNext == (object)SceneGroup && (object)settingsToggleNext == (object)SettingsToggle && (object)settingsPanel == SettingsPanelState && (object)settingsToggleCanvasNext == (object)SettingsToggleCanvas && (object)settingsToggleTransformNext == (object)SettingsToggleTransform && (object)liveAudioNext == (object)LiveAudioDisplay && (object)liveAudioTransformNext == (object)LiveAudioTransform && (object)windowGroupLayers == (object)WindowGroupLayers && (object)windowGroupNext == (object)WindowGroup && (object)outputNext == (object)Output && playerPosition == PlayerPosition && (object)rendererNext == (object)MainRenderer && (object)windowStateNext == (object)WindowStateCommand && (object)windowModeNext == (object)WindowModeCommand && (object)windowStateQueryNext == (object)WindowStateQuery)
                                     {
                                         updated = result;
                                     }
                                     else
                                     {
                                         updated = new RekorderVomAmtApplication_Muefo5NXDDHNUJOw60wBBl(this);
-                                        updated.Entries = folderNames;
+                                        updated.FolderNames = folderNames;
                                         updated.RadioGroup = radioNext;
-                                        updated.MainCanvas = mainCanvasNext;
-                                        updated.MainTransform = mainTransformNext;
+                                        updated.RadioCanvas = radioCanvasNext;
+                                        updated.RadioTransform = radioTransformNext;
                                         updated.AppPath = appPathNext;
                                         updated.Folders = foldersNext;
-                                        updated.LoopLifetime = pathLoop;
+                                        updated.PathLoopLifetime = pathLoop;
                                         updated.PathGroups = pathGroups;
-                                        updated.PathFlags = pathFlags;
+                                        updated.PathExists = pathExists;
                                         updated.SecondAppPath = secondAppPathNext;
-                                        updated.RecordingFile = primaryImagePath;
-                                        updated.PrimaryImage = primaryImageNext;
-                                        updated.RecordingFolder = secondaryImagePath;
-                                        updated.SecondaryImage = secondaryImageNext;
+                                        updated.CheckmarkIconPath = checkmarkIconPath;
+                                        updated.CheckmarkIcon = checkmarkIconNext;
+                                        updated.EmptyIconPath = emptyIconPath;
+                                        updated.EmptyIcon = emptyIconNext;
                                         updated.ItemLoopLifetime = itemLoop;
                                         updated.ItemElements = items;
-                                        updated.NodeNames = nodeNames;
-                                        updated.NodeFlags = nodeFlags;
-                                        updated.NodeIndices = nodeIndices;
+                                        updated.WordNames = wordNames;
+                                        updated.WordSelectedFlags = wordSelectedFlags;
+                                        updated.WordIndices = wordIndices;
                                         updated.ColumnStack = columnStackNext;
                                         updated.ColumnPanel = columnPanelNext;
                                         updated.ColumnCanvas = columnCanvasNext;
                                         updated.ColumnTransform = columnTransformNext;
-                                        updated.ModeToggle = modeToggleNext;
                                         updated.RecordToggle = recordToggleNext;
-                                        updated.ModeEdge = modeEdgeNext;
-                                        updated.MainBang = bangNext;
+                                        updated.PlayToggle = playToggleNext;
+                                        updated.RecordEdge = recordEdgeNext;
+                                        updated.DeleteBang = deleteNext;
                                         updated.RowElements = rowInputs;
                                         updated.RowStack = rowStackNext;
                                         updated.RowCanvas = rowCanvasNext;
                                         updated.RowTransform = rowTransformNext;
-                                        updated.IsEnabled = modeOn;
-                                        updated.IsTriggered = bangPressed;
                                         updated.IsRecording = recordOn;
-                                        updated.RowEdge = rowEdgeNext;
-                                        updated.RowFlop = rowFlopNext;
+                                        updated.DeletePressed = deletePressed;
+                                        updated.IsPlaying = playOn;
+                                        updated.PlayEdge = playEdgeNext;
+                                        updated.PlayerHoldFlop = playerHoldFlopNext;
                                         updated.CurrentPath = selectedPath;
-                                        // OutputPath stores the refreshed selected path. The local
-                                        // OutputPath, which is blank while recording, is only
+                                        // OutputPath stores the refreshed selected path.
+                                        // waveformPath, which is blank while recording, is only
                                         // passed to the waveform display.
                                         updated.OutputPath = currentPath;
                                         updated.PlayerPaths = playerPaths;
                                         updated.Player = playerNext;
-                                        updated.RecorderPaths = recordPaths;
+                                        updated.WaveformPaths = waveformPaths;
                                         updated.Input = inputNext;
                                         updated.Recorder = recorderNext;
-                                        updated.Layer = layerNext;
-                                        updated.LayerCanvas = layerCanvasNext;
+                                        updated.WaveformElement = waveformNext;
+                                        updated.WaveformCanvas = waveformCanvasNext;
                                         updated.TitleText = titleTextNext;
                                         updated.TitleLabel = hintLayerNext;
                                         updated.SubtitleText = subtitleTextNext;
                                         updated.SubtitleLabel = subtitleLabelNext;
-                                        updated.MainGroupLayers = mainGroupLayers;
-                                        updated.MainGroup = mainGroupNext;
-                                        updated.GroupTransform = groupTransformNext;
-                                        updated.ShadowGroupLayers = shadowLayers;
-                                        updated.ShadowGroup = shadowGroupNext;
-                                        updated.ShadowToggle = shadowToggleNext;
-                                        updated.ConditionalValue = settingsPanel;
-                                        updated.ConditionCanvas = conditionCanvasNext;
-                                        updated.ConditionTransform = conditionTransformNext;
+                                        updated.TextGroupLayers = textGroupLayers;
+                                        updated.TextGroup = textGroupNext;
+                                        updated.TextGroupTransform = textGroupTransformNext;
+                                        updated.SceneGroupLayers = sceneLayers;
+                                        updated.SceneGroup = sceneGroupNext;
+                                        updated.SettingsToggle = settingsToggleNext;
+                                        updated.SettingsPanelState = settingsPanel;
+                                        updated.SettingsToggleCanvas = settingsToggleCanvasNext;
+                                        updated.SettingsToggleTransform = settingsToggleTransformNext;
                                         updated.LiveAudioDisplay = liveAudioNext;
                                         updated.LiveAudioTransform = liveAudioTransformNext;
-                                        updated.LiveAudioLayers = liveGroupLayers;
-                                        updated.LiveAudioGroup = liveGroupNext;
+                                        updated.WindowGroupLayers = windowGroupLayers;
+                                        updated.WindowGroup = windowGroupNext;
                                         updated.Output = outputNext;
-                                        // The player position is kept in Opacity, so a change of
+                                        // The player position is kept in PlayerPosition, so a change of
                                         // position alone is enough to produce a new instance in
                                         // immutable mode.
-                                        updated.Opacity = Position;
+                                        updated.PlayerPosition = playerPosition;
                                         updated.MainRenderer = rendererNext;
                                         updated.WindowStateCommand = windowStateNext;
                                         updated.WindowModeCommand = windowModeNext;
-                                        updated.WindowStateQuery = windowStateReaderNext;
+                                        updated.WindowStateQuery = windowStateQueryNext;
                                     }
                                     result = updated;
                                 }
                                 else
                                 {
-                                    Entries =  folderNames;
+                                    FolderNames =  folderNames;
                                     RadioGroup =  radioNext;
-                                    MainCanvas =  mainCanvasNext;
-                                    MainTransform =  mainTransformNext;
+                                    RadioCanvas =  radioCanvasNext;
+                                    RadioTransform =  radioTransformNext;
                                     AppPath =  appPathNext;
                                     Folders =  foldersNext;
-                                    LoopLifetime =  pathLoop;
+                                    PathLoopLifetime =  pathLoop;
                                     PathGroups =  pathGroups;
-                                    PathFlags =  pathFlags;
+                                    PathExists =  pathExists;
                                     SecondAppPath =  secondAppPathNext;
-                                    RecordingFile =  primaryImagePath;
-                                    PrimaryImage =  primaryImageNext;
-                                    RecordingFolder =  secondaryImagePath;
-                                    SecondaryImage =  secondaryImageNext;
+                                    CheckmarkIconPath =  checkmarkIconPath;
+                                    CheckmarkIcon =  checkmarkIconNext;
+                                    EmptyIconPath =  emptyIconPath;
+                                    EmptyIcon =  emptyIconNext;
                                     ItemLoopLifetime =  itemLoop;
                                     ItemElements =  items;
-                                    NodeNames =  nodeNames;
-                                    NodeFlags =  nodeFlags;
-                                    NodeIndices =  nodeIndices;
+                                    WordNames =  wordNames;
+                                    WordSelectedFlags =  wordSelectedFlags;
+                                    WordIndices =  wordIndices;
                                     ColumnStack =  columnStackNext;
                                     ColumnPanel =  columnPanelNext;
                                     ColumnCanvas =  columnCanvasNext;
                                     ColumnTransform =  columnTransformNext;
-                                    ModeToggle =  modeToggleNext;
                                     RecordToggle =  recordToggleNext;
-                                    ModeEdge =  modeEdgeNext;
-                                    MainBang =  bangNext;
+                                    PlayToggle =  playToggleNext;
+                                    RecordEdge =  recordEdgeNext;
+                                    DeleteBang =  deleteNext;
                                     RowElements =  rowInputs;
                                     RowStack =  rowStackNext;
                                     RowCanvas =  rowCanvasNext;
                                     RowTransform =  rowTransformNext;
-                                    IsEnabled =  modeOn;
-                                    IsTriggered =  bangPressed;
                                     IsRecording =  recordOn;
-                                    RowEdge =  rowEdgeNext;
-                                    RowFlop =  rowFlopNext;
+                                    DeletePressed =  deletePressed;
+                                    IsPlaying =  playOn;
+                                    PlayEdge =  playEdgeNext;
+                                    PlayerHoldFlop =  playerHoldFlopNext;
                                     CurrentPath =  selectedPath;
                                     this.OutputPath =  currentPath;
                                     PlayerPaths =  playerPaths;
                                     Player =  playerNext;
-                                    RecorderPaths =  recordPaths;
+                                    WaveformPaths =  waveformPaths;
                                     Input =  inputNext;
                                     Recorder =  recorderNext;
-                                    Layer =  layerNext;
-                                    LayerCanvas =  layerCanvasNext;
+                                    WaveformElement =  waveformNext;
+                                    WaveformCanvas =  waveformCanvasNext;
                                     TitleText =  titleTextNext;
                                     TitleLabel =  hintLayerNext;
                                     SubtitleText =  subtitleTextNext;
                                     SubtitleLabel =  subtitleLabelNext;
-                                    MainGroupLayers =  mainGroupLayers;
-                                    MainGroup =  mainGroupNext;
-                                    GroupTransform =  groupTransformNext;
-                                    ShadowGroupLayers =  shadowLayers;
-                                    ShadowGroup =  shadowGroupNext;
-                                    ShadowToggle =  shadowToggleNext;
-                                    ConditionalValue =  settingsPanel;
-                                    ConditionCanvas =  conditionCanvasNext;
-                                    ConditionTransform =  conditionTransformNext;
+                                    TextGroupLayers =  textGroupLayers;
+                                    TextGroup =  textGroupNext;
+                                    TextGroupTransform =  textGroupTransformNext;
+                                    SceneGroupLayers =  sceneLayers;
+                                    SceneGroup =  sceneGroupNext;
+                                    SettingsToggle =  settingsToggleNext;
+                                    SettingsPanelState =  settingsPanel;
+                                    SettingsToggleCanvas =  settingsToggleCanvasNext;
+                                    SettingsToggleTransform =  settingsToggleTransformNext;
                                     LiveAudioDisplay =  liveAudioNext;
                                     LiveAudioTransform =  liveAudioTransformNext;
-                                    LiveAudioLayers =  liveGroupLayers;
-                                    LiveAudioGroup =  liveGroupNext;
+                                    WindowGroupLayers =  windowGroupLayers;
+                                    WindowGroup =  windowGroupNext;
                                     Output =  outputNext;
-                                    Opacity =  Position;
+                                    PlayerPosition =  playerPosition;
                                     MainRenderer =  rendererNext;
                                     WindowStateCommand =  windowStateNext;
                                     WindowModeCommand =  windowModeNext;
-                                    WindowStateQuery =  windowStateReaderNext;
+                                    WindowStateQuery =  windowStateQueryNext;
                                 }
                                 return result;
                             }

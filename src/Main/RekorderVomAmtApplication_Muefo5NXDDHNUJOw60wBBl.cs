@@ -21,9 +21,9 @@ namespace _RekorderVomAmt_.Main
         /// any instance is seen by all of them. Until assigned, a Vector2 field reads as (0, 0).
         /// </summary>
         [ElementAttribute(TracingId=311696U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="P1Ouz0e05L9Lx1zLalZ9gg", Name="__slot_P1Ouz0e05L9Lx1zLalZ9gg")]
-        public static Vector2 RenderPosition;
+        public static Vector2 RadioPosition;
         [ElementAttribute(TracingId=311700U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="AMpSjSASOt7OAbyxIIL6ZH", Name="__slot_AMpSjSASOt7OAbyxIIL6ZH")]
-        public static Vector2 RenderSize;
+        public static Vector2 RadioSize;
 
         /// <summary>
         /// Per-instance field: unlike the static neighbours, each application object keeps its own
@@ -33,25 +33,25 @@ namespace _RekorderVomAmt_.Main
         public VL.Lib.IO.Path CurrentPath;
 
         [ElementAttribute(TracingId=311896U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="BhAiDteNDsDNNMTrLhSRfV", Name="__slot_BhAiDteNDsDNNMTrLhSRfV")]
-        public bool IsRecording;
+        public bool IsPlaying;
 
         /// <summary>
-        /// Opacity is per instance, while Scale and Rotation below are static and shared. A float
-        /// field reads as 0 until it is assigned.
+        /// PlayerPosition is per instance, while PlayerVolume and PlayerSpeed below are static and
+        /// shared. A float field reads as 0 until it is assigned.
         /// </summary>
         [ElementAttribute(TracingId=311897U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="AXHmhmiVFmAMqCC8yGmOaQ", Name="__slot_AXHmhmiVFmAMqCC8yGmOaQ")]
-        public float Opacity;
+        public float PlayerPosition;
         [ElementAttribute(TracingId=311898U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="M4PZpoVuMeuQE5vonoqOPU", Name="__slot_M4PZpoVuMeuQE5vonoqOPU")]
-        public static float Scale;
+        public static float PlayerVolume;
         [ElementAttribute(TracingId=311899U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="QwCTcOYEXLmN6K2k3r3jr2", Name="__slot_QwCTcOYEXLmN6K2k3r3jr2")]
-        public static float Rotation;
+        public static float PlayerSpeed;
         [ElementAttribute(TracingId=311855U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Ph5iq17VHqYOvZVmZTNlqW", Name="__slot_Ph5iq17VHqYOvZVmZTNlqW")]
-        public static Vector2 PanelSize;
+        public static Vector2 LiveAudioSize;
         [ElementAttribute(TracingId=311856U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Tx6zYfL1r5iMovBOqXNd3A", Name="__slot_Tx6zYfL1r5iMovBOqXNd3A")]
-        public static Vector2 PanelOffset;
+        public static Vector2 LiveAudioPosition;
 
         /// <summary>
-        /// FileNames is static and shared, while Entries below is per instance, although both hold
+        /// FileNames is static and shared, while FolderNames below is per instance, although both hold
         /// a Spread&lt;string&gt;. A VL Spread is immutable, so a new list is always a new Spread
         /// assigned to the field, never an edit in place.
         /// </summary>
@@ -59,12 +59,12 @@ namespace _RekorderVomAmt_.Main
         public static VL.Lib.Collections.Spread<string> FileNames;
 
         [ElementAttribute(TracingId=311929U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="E8hA4CICWHTOW5AjCSEHbE", Name="__slot_E8hA4CICWHTOW5AjCSEHbE")]
-        public Spread<string> Entries;
+        public Spread<string> FolderNames;
 
         [ElementAttribute(TracingId=311930U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="THRBGr496yMQNbzjLZY0dX", Name="__slot_THRBGr496yMQNbzjLZY0dX")]
-        public bool IsEnabled;
+        public bool IsRecording;
         [ElementAttribute(TracingId=312004U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="HIVdgJ3ZggGOYntrsv67iS", Name="__slot_HIVdgJ3ZggGOYntrsv67iS")]
-        public static Vector2 StackSpacing;
+        public static Vector2 ColumnSize;
         /// <summary>
         /// Static Elementa constraint, shared by every instance that reads it.
         /// </summary>
@@ -72,38 +72,38 @@ namespace _RekorderVomAmt_.Main
         public static Elementa.AxisConstraint Constraint;
 
         [ElementAttribute(TracingId=312092U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="GI4FFHCymZ5PEikSnivwYX", Name="__slot_GI4FFHCymZ5PEikSnivwYX")]
-        public static Spread<string> Labels;
+        public static Spread<string> SpeakerNames;
 
         [ElementAttribute(TracingId=312093U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="EMDKnSKXmZ1QWRvaKKKUZv", Name="__slot_EMDKnSKXmZ1QWRvaKKKUZv")]
         public VL.Lib.IO.Path OutputPath;
 
         [ElementAttribute(TracingId=312120U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="AbSCtekdPE6Nkr2ATTkn3j", Name="__slot_AbSCtekdPE6Nkr2ATTkn3j")]
-        public bool IsTriggered;
+        public bool DeletePressed;
 
         [ElementAttribute(TracingId=312021U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="FWyroKcQG4cOuncOg6dNLw", Name="__slot_FWyroKcQG4cOuncOg6dNLw")]
-        public static Vector2 LayerSize;
+        public static Vector2 WaveformSize;
         [ElementAttribute(TracingId=311863U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="PYyxXpLJWWUMgdQlSh2jM8", Name="__slot_PYyxXpLJWWUMgdQlSh2jM8")]
-        public static string Title;
+        public static string RecordText;
         [ElementAttribute(TracingId=311875U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="UejXiHr4BuMNtBEfqP3Wdj", Name="__slot_UejXiHr4BuMNtBEfqP3Wdj")]
-        public static string Caption;
+        public static string PlayText;
         [ElementAttribute(TracingId=312064U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="EynUHKXiEN2MW7bQaZoxOH", Name="__slot_EynUHKXiEN2MW7bQaZoxOH")]
-        public static RectangleAnchor ContentAnchor;
+        public static RectangleAnchor WaveformAnchor;
         [ElementAttribute(TracingId=312065U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="HKaljxMZIAIOHy1UUSyk9q", Name="__slot_HKaljxMZIAIOHy1UUSyk9q")]
-        public static Vector2 ContentPosition;
+        public static Vector2 ButtonSize;
         [ElementAttribute(TracingId=312072U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="J2WqjzoHCnnLZyYq2YVQ2F", Name="__slot_J2WqjzoHCnnLZyYq2YVQ2F")]
-        public static Vector2 Padding;
+        public static Vector2 ColumnTranslation;
         [ElementAttribute(TracingId=312079U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="TZgfrZwgPo7P4Y5k954qek", Name="__slot_TZgfrZwgPo7P4Y5k954qek")]
-        public static Vector2 TextOffset;
+        public static Vector2 WaveformPosition;
         [ElementAttribute(TracingId=312129U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="P9t8DXR63Z7PPlhjEWgZ6o", Name="__slot_P9t8DXR63Z7PPlhjEWgZ6o")]
-        public static string ModeText;
+        public static string DeleteText;
         /// <summary>
         /// Static bool fields read as false until assigned.
         /// </summary>
         [ElementAttribute(TracingId=312130U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Ir7Eebv1WnQMXEiDHSQO6Y", Name="__slot_Ir7Eebv1WnQMXEiDHSQO6Y")]
-        public static bool IsMuted;
+        public static bool IsVisible;
 
         [ElementAttribute(TracingId=311775U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Nx9Jv30HdSIL4CMmtpdwUd", Name="__slot_Nx9Jv30HdSIL4CMmtpdwUd")]
-        public static bool IsActive;
+        public static bool RadioCanvasEnabled;
 
         [ElementAttribute(TracingId=312131U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Cwzftv32A4VOZzHBVKs9PD", Name="__slot_Cwzftv32A4VOZzHBVKs9PD")]
         public static string WindowTitle;
@@ -116,38 +116,38 @@ namespace _RekorderVomAmt_.Main
         public static System.Windows.Forms.FormBorderStyle BorderStyle;
 
         [ElementAttribute(TracingId=312155U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="I2xZxjXSLHnL5etM24N6O9", Name="__slot_I2xZxjXSLHnL5etM24N6O9")]
-        public static bool IsCompact;
+        public static bool MaximizeBox;
         [ElementAttribute(TracingId=312156U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="GAu57UA2u79NRxssvMKOL3", Name="__slot_GAu57UA2u79NRxssvMKOL3")]
-        public static bool IsExpanded;
+        public static bool MinimizeBox;
 
         [ElementAttribute(TracingId=312160U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="KY8YJFEeqXWLZ79nwGMjAt", Name="__slot_KY8YJFEeqXWLZ79nwGMjAt")]
-        public static string StatusText;
+        public static string VoicesFolder;
         [ElementAttribute(TracingId=312178U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="NFDRh8bccscMvGpsJP8lcD", Name="__slot_NFDRh8bccscMvGpsJP8lcD")]
-        public static string ErrorText;
+        public static string SettingsToggleText;
         [ElementAttribute(TracingId=312196U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="A78Ah65nMoQPlT9cpzjtdK", Name="__slot_A78Ah65nMoQPlT9cpzjtdK")]
         public static string HintText;
         [ElementAttribute(TracingId=312222U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="GFjacqCA6auQCRnY0B2N7f", Name="__slot_GFjacqCA6auQCRnY0B2N7f")]
-        public static Vector2 GroupOffset;
+        public static Vector2 SubtitlePosition;
 
         /// <summary>
         /// Static strings read as null until assigned, not as an empty string.
         /// </summary>
         [ElementAttribute(TracingId=479918U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="G3bWcX5skN9OMUUTwTMfq7", Name="__slot_G3bWcX5skN9OMUUTwTMfq7")]
-        public static string AppFolderName;
+        public static string EmptyIconFile;
 
         /// <summary>
-        /// RecordingFolder and RecordingFile are per instance, while RecordingName between them is
-        /// static. The name therefore stays the same across instances even when the folder and file
-        /// differ.
+        /// EmptyIconPath and CheckmarkIconPath are per instance, while CheckmarkIconFile between
+        /// them is static. The file name therefore stays the same across instances even when the
+        /// full paths differ.
         /// </summary>
         [ElementAttribute(TracingId=481380U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Dl61WF8ZDDiOzur3VKsa9k", Name="__slot_Dl61WF8ZDDiOzur3VKsa9k")]
-        public VL.Lib.IO.Path RecordingFolder;
+        public VL.Lib.IO.Path EmptyIconPath;
 
         [ElementAttribute(TracingId=483417U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Kq6RJxo5pZ3PGQxROV1r8D", Name="__slot_Kq6RJxo5pZ3PGQxROV1r8D")]
-        public static string RecordingName;
+        public static string CheckmarkIconFile;
 
         [ElementAttribute(TracingId=483422U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="M9et4JaFf9rMuurNRYqUon", Name="__slot_M9et4JaFf9rMuurNRYqUon")]
-        public VL.Lib.IO.Path RecordingFile;
+        public VL.Lib.IO.Path CheckmarkIconPath;
 
         /// <summary>
         /// Fields marked IsManaged and IsAutoGenerated carry no own PersistentId prefix such as
@@ -157,24 +157,24 @@ namespace _RekorderVomAmt_.Main
         public _VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup RadioGroup;
 
         /// <summary>
-        /// Four other canvases also carry Name "Elementa": ColumnCanvas, RowCanvas, LayerCanvas and
-        /// ConditionCanvas. Only PersistentId and TracingId tell these fields apart.
+        /// Four other canvases also carry Name "Elementa": ColumnCanvas, RowCanvas, WaveformCanvas and
+        /// SettingsToggleCanvas. Only PersistentId and TracingId tell these fields apart.
         /// </summary>
         [ElementAttribute(TracingId=311663U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="NOPx3Gao8awPlePoyZ2pvh", Name="Elementa", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl MainCanvas;
+        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl RadioCanvas;
 
         /// <summary>
-        /// Several TransformSRT fields share this Name: Main, Column, Row, Group, Condition and
-        /// LiveAudio. Each has a distinct PersistentId.
+        /// Several TransformSRT fields share this Name: Radio, Column, Row, TextGroup,
+        /// SettingsToggle and LiveAudio. Each has a distinct PersistentId.
         /// </summary>
         [ElementAttribute(TracingId=311857U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="U9cssbztmqdM0aQRH7uyhU", Name="TransformSRT", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b MainTransform;
+        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b RadioTransform;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 MainScale;
+        public static Vector2 RadioScale;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 MainTranslation;
+        public static Vector2 RadioTranslation;
 
         /// <summary>
         /// SecondAppPath below has the same Name "ApplicationPath" and the same type. It is a
@@ -191,7 +191,7 @@ namespace _RekorderVomAmt_.Main
         /// same type, so each keeps its own state.
         /// </summary>
         [ElementAttribute(IsManaged=true, IsAutoGenerated=true)]
-        public ImmutableLifetimeManager LoopLifetime;
+        public ImmutableLifetimeManager PathLoopLifetime;
 
         /// <summary>
         /// A nested Spread: each outer element is itself a Spread of paths, and either level may be
@@ -201,31 +201,31 @@ namespace _RekorderVomAmt_.Main
         public Spread<Spread<VL.Lib.IO.Path>> PathGroups;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<bool> PathFlags;
+        public Spread<bool> PathExists;
 
         [ElementAttribute(TracingId=479919U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="CO6B8DPUvyGQPqvvvpJhfy", Name="ApplicationPath", IsManaged=true, IsAutoGenerated=true)]
         public _CoreLibBasics_.System.Application.ApplicationPath_ShuYEpkkVg1LwRBozVImYu SecondAppPath;
 
         [ElementAttribute(TracingId=311975U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="BNCulBHrdTIOMcbmoy4jUI", Name="__slot_BNCulBHrdTIOMcbmoy4jUI")]
-        public static Vector2 ImageSize;
+        public static Vector2 ThumbnailSize;
         /// <summary>
-        /// PrimaryImage and SecondaryImage share both type and Name "ImageReader". Only their
+        /// CheckmarkIcon and EmptyIcon share both type and Name "ImageReader". Only their
         /// PersistentIds differ.
         /// </summary>
         [ElementAttribute(TracingId=311989U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="UbZJKpuc8CANmIJ33qBW4d", Name="ImageReader", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 PrimaryImage;
+        public _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 CheckmarkIcon;
 
         [ElementAttribute(TracingId=312179U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Po7uDHNR7VePaOPMYDk3Xa", Name="ImageReader", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 SecondaryImage;
+        public _VL_Skia_.Graphics.Skia.IO.ImageReader_UC1s8DxbdtUNPDaHW24IK1 EmptyIcon;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ImageOffset;
+        public static Vector2 FieldSize;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ImageExtent;
+        public static Vector2 ThumbnailPosition;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static SizeMode ImageSizeMode;
+        public static SizeMode ThumbnailSizeMode;
 
         [ElementAttribute(IsManaged=true, IsAutoGenerated=true)]
         public ImmutableLifetimeManager ItemLoopLifetime;
@@ -238,13 +238,13 @@ namespace _RekorderVomAmt_.Main
         public Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> ItemElements;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<string> NodeNames;
+        public Spread<string> WordNames;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<bool> NodeFlags;
+        public Spread<bool> WordSelectedFlags;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<int> NodeIndices;
+        public Spread<int> WordIndices;
 
         [ElementAttribute(TracingId=311983U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="SxNZ4FlJs0cMdX7wzNTmuM", Name="StackY", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Elementa_Layout_Stack_.Elementa.Layout.StackY_Gb5eWr0OB7PQST9drDFMSB ColumnStack;
@@ -253,7 +253,7 @@ namespace _RekorderVomAmt_.Main
         public _VL_Elementa_Widget_Panel_.Elementa.Widget.Panel_C ColumnPanel;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 PanelExtent;
+        public static Vector2 ColumnPosition;
 
         [ElementAttribute(TracingId=311815U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="OoKmPis7l29NVv4djdwvAG", Name="Elementa", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl ColumnCanvas;
@@ -261,27 +261,27 @@ namespace _RekorderVomAmt_.Main
         public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b ColumnTransform;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ColumnTranslation;
+        public static Vector2 ColumnScale;
 
         /// <summary>
-        /// ModeToggle, RecordToggle and ShadowToggle share the Toggle type and Name. Their
+        /// RecordToggle, PlayToggle and SettingsToggle share the Toggle type and Name. Their
         /// PersistentIds distinguish them.
         /// </summary>
         [ElementAttribute(TracingId=312167U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="JpUORdKdp24MSpxi6miqhV", Name="Toggle", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr ModeToggle;
-
-        [ElementAttribute(TracingId=311864U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Lyn2r4nZOr4PI9eod0QgZ5", Name="Toggle", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr RecordToggle;
 
+        [ElementAttribute(TracingId=311864U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Lyn2r4nZOr4PI9eod0QgZ5", Name="Toggle", IsManaged=true, IsAutoGenerated=true)]
+        public _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr PlayToggle;
+
         /// <summary>
-        /// ModeEdge and RowEdge are two separate TogEdge fields of one type with the same Name.
+        /// RecordEdge and PlayEdge are two separate TogEdge fields of one type with the same Name.
         /// They are distinguished by PersistentId.
         /// </summary>
         [ElementAttribute(TracingId=311911U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="NmTlhuaXAu4LMSBWFLwKKg", Name="TogEdge", IsManaged=true, IsAutoGenerated=true)]
-        public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr ModeEdge;
+        public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr RecordEdge;
 
         [ElementAttribute(TracingId=312121U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="SRmhTUxwzZgL876TTW3NRb", Name="Bang", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G MainBang;
+        public _VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G DeleteBang;
 
         [ElementAttribute(IsAutoGenerated=true)]
         public Spread<_VL_Elementa_Core_.Elementa.Core.Advanced.IElementum_I> RowElements;
@@ -290,7 +290,7 @@ namespace _RekorderVomAmt_.Main
         public _VL_Elementa_Layout_Stack_.Elementa.Layout.StackX_FVUyUedzBkPLzoR6HNkPnT RowStack;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 RowSpacing;
+        public static Vector2 RowPosition;
 
         [ElementAttribute(TracingId=312080U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="N6EWiGpXZqbQKH0OPNQFUX", Name="Elementa", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl RowCanvas;
@@ -303,9 +303,9 @@ namespace _RekorderVomAmt_.Main
         public static Vector2 RowTranslation;
 
         [ElementAttribute(TracingId=312094U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="FhvWuoNGdj7LwW2O1UTBaV", Name="TogEdge", IsManaged=true, IsAutoGenerated=true)]
-        public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr RowEdge;
+        public _CoreLibBasics_.Control.TogEdge_GJoUlOOEtqiM4g67HVecyr PlayEdge;
         [ElementAttribute(TracingId=312108U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="KdXpQPRRYDAMWZK64psBNw", Name="MonoFlop", IsManaged=true, IsAutoGenerated=true)]
-        public _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst RowFlop;
+        public _CoreLibBasics_.Control.MonoFlop_GeOV3KtNF5BPYMkYFPPAst PlayerHoldFlop;
 
         [ElementAttribute(IsAutoGenerated=true)]
         public Spread<VL.Lib.IO.Path> PlayerPaths;
@@ -314,7 +314,7 @@ namespace _RekorderVomAmt_.Main
         public _VL_Audio_.Audio.Source.AudioPlayer_ItYymiDKOMELD9d43wjAYV Player;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<VL.Lib.IO.Path> RecorderPaths;
+        public Spread<VL.Lib.IO.Path> WaveformPaths;
 
         [ElementAttribute(TracingId=311768U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="DUPRCy0uJCUMUFlEy1YC6i", Name="AudioIn", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Audio_.Audio.Source.AudioIn_FFS395946jvPxWmcddZxxi Input;
@@ -327,10 +327,10 @@ namespace _RekorderVomAmt_.Main
         /// types are boxed on the way.
         /// </summary>
         [ElementAttribute(TracingId=312022U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="NDtGfS17qn0PwPTK6vPd1Q", Name="LayerElementum", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_U9BAoK4g7dbQK5fGtoPVCb<object> Layer;
+        public _VL_Elementa_Widget_LayerElementum_.Elementa.Widget.LayerElementum_U9BAoK4g7dbQK5fGtoPVCb<object> WaveformElement;
 
         [ElementAttribute(TracingId=312015U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="DFs6vZHtC8VNRE8KpDTB5f", Name="Elementa", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl LayerCanvas;
+        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl WaveformCanvas;
 
         [ElementAttribute(TracingId=312229U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="FL0YvTMAq3zLIIZbDgzY0N", Name="FontAndParagraph", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Skia_.Graphics.Skia.Text.FontAndParagraph_HsZhLZKEOOGP7Xiftx1SLN TitleText;
@@ -378,67 +378,67 @@ namespace _RekorderVomAmt_.Main
         public _VL_Skia_.Graphics.Skia.Layers.Text.TextLayer SubtitleLabel;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 SubtitlePosition;
+        public static Vector2 SubtitleSize;
         [ElementAttribute(IsAutoGenerated=true)]
         public static RectangleAnchor SubtitleAnchor;
 
         /// <summary>
-        /// MainGroup, ShadowGroup and LiveAudioGroup share both type and Name "Group". Each has its
+        /// TextGroup, SceneGroup and WindowGroup share both type and Name "Group". Each has its
         /// own layer Spread field, stored per instance.
         /// </summary>
         [ElementAttribute(TracingId=312216U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="HkLI6G7008bMgtVN0obqEZ", Name="Group", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy MainGroup;
+        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy TextGroup;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<VL.Skia.ILayer> MainGroupLayers;
+        public Spread<VL.Skia.ILayer> TextGroupLayers;
 
         [ElementAttribute(TracingId=312223U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="MAfTYDqCuYJOWmMybjeUcw", Name="TransformSRT", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b GroupTransform;
+        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b TextGroupTransform;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 GroupTranslation;
+        public static Vector2 TextGroupScale;
 
         [ElementAttribute(TracingId=311777U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Sg858JeUWNjNZiFtQECL3k", Name="Group", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy ShadowGroup;
+        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy SceneGroup;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<VL.Skia.ILayer> ShadowGroupLayers;
+        public Spread<VL.Skia.ILayer> SceneGroupLayers;
 
         [ElementAttribute(TracingId=311747U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="BqGY0cmyXChLVSkm46eHR8", Name="Toggle", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr ShadowToggle;
+        public _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr SettingsToggle;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ShadowTogglePosition;
+        public static Vector2 SettingsTogglePosition;
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ShadowToggleSize;
+        public static Vector2 SettingsToggleSize;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static RectangleAnchor ShadowToggleAnchor;
+        public static RectangleAnchor SettingsToggleAnchor;
 
         [ElementAttribute(TracingId=311718U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="SMEoxP47m8ZMMHzkWXyjsv", Name="__slot_SMEoxP47m8ZMMHzkWXyjsv")]
-        public static VL.Skia.CommonSpace WorkSpace;
+        public static VL.Skia.CommonSpace SettingsSpace;
 
         [ElementAttribute(TracingId=311736U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="IkQu8y6gKLTNt5yDBSe36m", Name="__slot_IkQu8y6gKLTNt5yDBSe36m")]
-        public static Vector2 ViewPosition;
+        public static Vector2 SettingsPosition;
         [ElementAttribute(TracingId=311737U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="LKksQAF54UINweVfOHJ9En", Name="__slot_LKksQAF54UINweVfOHJ9En")]
-        public static Vector2 ViewSize;
+        public static Vector2 SettingsSize;
 
         /// <summary>
         /// Typed as object, so any value type stored here is boxed, and reading it back needs a
         /// cast.
         /// </summary>
         [ElementAttribute(IsManaged=true, IsAutoGenerated=true)]
-        public object ConditionalValue;
+        public object SettingsPanelState;
 
         [ElementAttribute(TracingId=311762U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="TgNAFz5J1BNP239BCF7Xev", Name="Elementa", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl ConditionCanvas;
+        public _VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl SettingsToggleCanvas;
         [ElementAttribute(TracingId=312073U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="OMdM3GzgFMjLPBqwECs4TN", Name="TransformSRT", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b ConditionTransform;
+        public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b SettingsToggleTransform;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ConditionScale;
+        public static Vector2 SettingsToggleScale;
         [ElementAttribute(IsAutoGenerated=true)]
-        public static Vector2 ConditionTranslation;
+        public static Vector2 SettingsToggleTranslation;
 
         [ElementAttribute(TracingId=311846U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="Mr9TDQHatXjPf7hYFaV4Jv", Name="DisplayLiveAudio", IsManaged=true, IsAutoGenerated=true)]
         public DisplayLiveAudio LiveAudioDisplay;
@@ -447,10 +447,10 @@ namespace _RekorderVomAmt_.Main
         public _VL_Skia_.Graphics.Skia.Transform.TransformSRT_Oc7C6Oc4qP6M6mhsHRSy9b LiveAudioTransform;
 
         [ElementAttribute(TracingId=311740U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="SVMDPHhRIuaM482cbu69ey", Name="Group", IsManaged=true, IsAutoGenerated=true)]
-        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy LiveAudioGroup;
+        public _VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy WindowGroup;
 
         [ElementAttribute(IsAutoGenerated=true)]
-        public Spread<VL.Skia.ILayer> LiveAudioLayers;
+        public Spread<VL.Skia.ILayer> WindowGroupLayers;
 
         [ElementAttribute(TracingId=311876U, DocumentId="Bx2nFatWKKOPxRmdp9CMtm", PersistentId="TaXe7muwlaFNgIAyYWWXZp", Name="AudioOut", IsManaged=true, IsAutoGenerated=true)]
         public _VL_Audio_.Audio.Sink.AudioOut_AUHLL4CKw7sNv9pneoZtP0 Output;
@@ -466,7 +466,7 @@ namespace _RekorderVomAmt_.Main
         public static Stride.Core.Mathematics.Color4 BackgroundColor;
 
         /// <summary>
-        /// This static CommonSpace is separate from WorkSpace above; the two can hold different
+        /// This static CommonSpace is separate from SettingsSpace above; the two can hold different
         /// values.
         /// </summary>
         [ElementAttribute(IsAutoGenerated=true)]
