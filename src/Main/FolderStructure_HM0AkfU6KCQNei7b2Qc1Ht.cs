@@ -18,7 +18,7 @@ namespace _RekorderVomAmt_.Main
     public class FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht : VL.Core.VLObject, System.IDisposable
     {
         [VL.Core.ElementAttribute(TracingId = 311624U, DocumentId = "Bx2nFatWKKOPxRmdp9CMtm", PersistentId = "QO8fomEBYxXQACS5cXyRYQ", Name = "__slot_QO8fomEBYxXQACS5cXyRYQ")]
-        public VL.Lib.IO.Path __slot_QO8fomEBYxXQACS5cXyRYQ;
+        public VL.Lib.IO.Path ParentDirectory;
         
         [VL.Core.ElementAttribute(TracingId = 311617U, DocumentId = "Bx2nFatWKKOPxRmdp9CMtm", PersistentId = "P1m6W6EYTFLL5O7m0RYP0L", Name = "__slot_P1m6W6EYTFLL5O7m0RYP0L")]
         public static bool CreateMissingDirectories;
@@ -61,9 +61,8 @@ namespace _RekorderVomAmt_.Main
         /// </summary>
         public FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht Update([VL.Core.CompilerServices.SerializedDefaultValueAttribute("Voices\\\\", false)] VL.Lib.IO.Path Parent_Directory_In, global::System.Collections.Generic.IEnumerable<string> Speaker_names_In, out VL.Lib.Collections.Spread<bool> Directory_Exists_Out, out VL.Lib.Collections.Spread<VL.Lib.IO.Path> Speaker_Paths_Out)
         {
-            Spread<bool> directory_Exists_Out = default;
-            Spread<VL.Lib.IO.Path> speaker_Paths_Out = default;
-            VL.Lib.IO.Path path = Parent_Directory_In;
+            Spread<bool> directoryExists = default;
+            Spread<VL.Lib.IO.Path> speakerPaths = default;
             // Builders reuse the previous spreads when the new contents match, so an unchanged
             // result keeps the same spread reference and the identity checks below can skip a
             // copy.
@@ -75,20 +74,17 @@ namespace _RekorderVomAmt_.Main
                 // names produce duplicate entries, and only the first occurrence can report false.
                 foreach (var speaker in Speaker_names_In)
                 {
-                    var leftOperand = (string)path;
-                    var text = "";
                     // The speaker path is plain string concatenation with no separator added, so
                     // the parent directory must end in a separator (the default "Voices\\" does);
                     // "Voices" plus "Anna" would give "VoicesAnna".
-                    var currentSpeakerPath = (leftOperand + speaker + text).ToPath();
+                    var currentSpeakerPath = ((string)Parent_Directory_In + speaker).ToPath();
                     _CoreLibBasics_.IO.Path._Operations_.DirectoryExists(currentSpeakerPath, out var exists);
                     if (!exists)
                     {
                         // The static field is shared by every instance and is set to true in the
                         // static constructor, so by default every missing speaker folder gets
                         // created.
-                        var createDirectory = CreateMissingDirectories;
-                        currentSpeakerPath.CreateDirectory(createDirectory, out var created);
+                        currentSpeakerPath.CreateDirectory(CreateMissingDirectories, out _);
                     }
                     // The flag records whether the folder existed before this call, not whether it
                     // exists now, so a folder created just above still reports false on this frame
@@ -101,13 +97,12 @@ namespace _RekorderVomAmt_.Main
             {
                 // Committing in finally keeps the outputs consistent even if enumerating the names
                 // or touching the file system throws; the exception still propagates afterwards.
-                directory_Exists_Out = directoryExistsBuilder.Commit();
-                speaker_Paths_Out = speakerPathsBuilder.Commit();
+                directoryExists = directoryExistsBuilder.Commit();
+                speakerPaths = speakerPathsBuilder.Commit();
             }
-            var thisExe = (System.Environment.CurrentDirectory);
-            Directory_Exists_Out = directory_Exists_Out;
-            Speaker_Paths_Out = speaker_Paths_Out;
-            var this_ = this;
+            Directory_Exists_Out = directoryExists;
+            Speaker_Paths_Out = speakerPaths;
+            var instance = this;
             // In an immutable context the node never mutates itself: it returns this only when the
             // parent path is equal and both spreads are the same references, otherwise a copy
             // carrying the new state.
@@ -115,48 +110,46 @@ namespace _RekorderVomAmt_.Main
             {
                 // Paths are compared by value, spreads by reference, since the builders return the
                 // same instance when nothing changed.
-                if (!(Parent_Directory_In != __slot_QO8fomEBYxXQACS5cXyRYQ) && (object)(directory_Exists_Out) == (object)(DirectoryExistsFlags) && (object)(speaker_Paths_Out) == (object)(SpeakerPaths))
+                if (!(Parent_Directory_In != ParentDirectory) && (object)directoryExists == (object)DirectoryExistsFlags && (object)speakerPaths == (object)SpeakerPaths)
                 {
-                    this_ = this;
+                    instance = this;
                 }
                 else
                 {
-                    this_ = new FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht(this);
-                    this_.__slot_QO8fomEBYxXQACS5cXyRYQ = Parent_Directory_In;
-                    this_.DirectoryExistsFlags = directory_Exists_Out;
-                    this_.SpeakerPaths = speaker_Paths_Out;
+                    instance = new FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht(this);
+                    instance.ParentDirectory = Parent_Directory_In;
+                    instance.DirectoryExistsFlags = directoryExists;
+                    instance.SpeakerPaths = speakerPaths;
                 }
             }
             else
             {
                 // In a mutable context the fields are overwritten in place and this is returned.
-                __slot_QO8fomEBYxXQACS5cXyRYQ = Parent_Directory_In;
-                DirectoryExistsFlags = directory_Exists_Out;
-                SpeakerPaths = speaker_Paths_Out;
+                ParentDirectory = Parent_Directory_In;
+                DirectoryExistsFlags = directoryExists;
+                SpeakerPaths = speakerPaths;
             }
-            return this_;
+            return instance;
         }
         
         public FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var this_ = this;
             // Both factory paths start with a default path and empty spreads, so the first Update
             // in an immutable context always yields a new instance unless the outputs happen to
             // match these.
-            __slot_QO8fomEBYxXQACS5cXyRYQ = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            ParentDirectory = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             DirectoryExistsFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             SpeakerPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-            return this_;
+            return this;
         }
         
         public FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht __CreateDefault__()
         {
-            var this_ = this;
-            __slot_QO8fomEBYxXQACS5cXyRYQ = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
+            ParentDirectory = _CoreLibBasics_.IO.Path._Operations_.CreateDefault();
             DirectoryExistsFlags = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<bool>();
             SpeakerPaths = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<VL.Lib.IO.Path>();
-            return this_;
+            return this;
         }
         
         
@@ -191,7 +184,7 @@ namespace _RekorderVomAmt_.Main
         internal FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht(FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht other) 
             : base(other)
         {
-            __slot_QO8fomEBYxXQACS5cXyRYQ = other.__slot_QO8fomEBYxXQACS5cXyRYQ;
+            ParentDirectory = other.ParentDirectory;
             DirectoryExistsFlags = other.DirectoryExistsFlags;
             SpeakerPaths = other.SpeakerPaths;
         }
@@ -203,33 +196,33 @@ namespace _RekorderVomAmt_.Main
         /// </summary>
         protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(values.GetValueOrExisting("__slot_QO8fomEBYxXQACS5cXyRYQ", ref __slot_QO8fomEBYxXQACS5cXyRYQ), values.GetValueOrExisting("DirectoryExistsFlags", ref DirectoryExistsFlags), values.GetValueOrExisting("SpeakerPaths", ref SpeakerPaths));
+            return __WITH__(values.GetValueOrExisting("__slot_QO8fomEBYxXQACS5cXyRYQ", ref ParentDirectory), values.GetValueOrExisting("DirectoryExistsFlags", ref DirectoryExistsFlags), values.GetValueOrExisting("SpeakerPaths", ref SpeakerPaths));
         }
         
-        internal FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht __WITH__(VL.Lib.IO.Path __slot_QO8fomEBYxXQACS5cXyRYQ, VL.Lib.Collections.Spread<bool> directoryExistsFlags, VL.Lib.Collections.Spread<VL.Lib.IO.Path> speakerPaths)
+        internal FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht __WITH__(VL.Lib.IO.Path parentDirectory, VL.Lib.Collections.Spread<bool> directoryExistsFlags, VL.Lib.Collections.Spread<VL.Lib.IO.Path> speakerPaths)
         {
-            var this_ = this;
+            var instance = this;
             if ((this.__GetContext__().IsImmutable))
             {
-                if (!(__slot_QO8fomEBYxXQACS5cXyRYQ != this.__slot_QO8fomEBYxXQACS5cXyRYQ) && (object)(directoryExistsFlags) == (object)(this.DirectoryExistsFlags) && (object)(speakerPaths) == (object)(this.SpeakerPaths))
+                if (!(parentDirectory != this.ParentDirectory) && (object)directoryExistsFlags == (object)this.DirectoryExistsFlags && (object)speakerPaths == (object)this.SpeakerPaths)
                 {
-                    this_ = this;
+                    instance = this;
                 }
                 else
                 {
-                    this_ = new FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht(this);
-                    this_.__slot_QO8fomEBYxXQACS5cXyRYQ = __slot_QO8fomEBYxXQACS5cXyRYQ;
-                    this_.DirectoryExistsFlags = directoryExistsFlags;
-                    this_.SpeakerPaths = speakerPaths;
+                    instance = new FolderStructure_HM0AkfU6KCQNei7b2Qc1Ht(this);
+                    instance.ParentDirectory = parentDirectory;
+                    instance.DirectoryExistsFlags = directoryExistsFlags;
+                    instance.SpeakerPaths = speakerPaths;
                 }
             }
             else
             {
-                this.__slot_QO8fomEBYxXQACS5cXyRYQ = __slot_QO8fomEBYxXQACS5cXyRYQ;
+                this.ParentDirectory = parentDirectory;
                 this.DirectoryExistsFlags = directoryExistsFlags;
                 this.SpeakerPaths = speakerPaths;
             }
-            return this_;
+            return instance;
         }
         #endregion partial handling
     }
